@@ -28,7 +28,7 @@ namespace Folder_Creation
                 // The folder holding the executable, without a trailing backslash; for
                 // "C:\App\Tool.exe" this gives "C:\App". Any load failure here is swallowed, so
                 // the control just shows an empty list.
-                string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(@"\"));
+                string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string searchpath = buildpath + @"\preset";
                 // Fills the list from the preset folder, and the fk counter starts at 0 for the
                 // first listing.
@@ -46,7 +46,7 @@ namespace Folder_Creation
         /// </summary>
         private void btn_Click(object sender, EventArgs e)
         {
-            string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(@"\"));
+            string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string searchpath = buildpath + @"\preset";
             RadButton btn = (RadButton)sender;
             listings l = new listings();
@@ -116,7 +116,7 @@ namespace Folder_Creation
                     else
                     {
 
-                        string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(@"\"));
+                        string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                         string searchpath = buildpath + @"\preset\";
                         // t holds the name from before the edit and getcategory() gives the new
                         // text; editcategory needs a directory that ends in a backslash, as built
@@ -178,7 +178,7 @@ namespace Folder_Creation
                     }
                     else
                     {
-                        string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(@"\"));
+                        string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                         string searchpath = buildpath + @"\preset\";
                         // This rename path matches the Leave handler; keep both in step when
                         // changing the rules.
@@ -238,7 +238,7 @@ namespace Folder_Creation
         private int countfiles()
         {
             int count = 0;
-            string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(@"\"));
+            string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string searchpath = buildpath + @"\preset";
             string file;
             string[] f = System.IO.Directory.GetFiles(searchpath);
@@ -356,7 +356,7 @@ namespace Folder_Creation
         {
             string searchpath = "";
             string fname = "";
-            string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(@"\"));
+            string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string s = buildpath + @"\preset\";
             searchpath = s;
             fname = categoryname;
@@ -386,7 +386,7 @@ namespace Folder_Creation
         /// </summary>
         private void checkfile(string filename)
         {
-            string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(@"\"));
+            string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string searchpath = buildpath + @"\preset\";
             string disk = searchpath + filename + ".xml";
 
@@ -434,7 +434,7 @@ namespace Folder_Creation
                 if (file.ToLower().Contains("folderstructure_restore"))
                 {
                     fres = "Folderstructure_restore.xml";
-                    comparefile = file.Substring(file.LastIndexOf(@"\") + 1);
+                    comparefile = file.Substring(file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
                     // The part after the old name has to be exactly the expected suffix, so a
                     // category whose name only starts with the old name is left alone.
                     foname = comparefile.Substring(oldname.Length);
@@ -460,7 +460,7 @@ namespace Folder_Creation
                 else if (file.ToLower().Contains("_restore"))
                 {
                     fo = "_restore.xml";
-                    tfile = file.Substring(file.LastIndexOf(@"\") + 1);
+                    tfile = file.Substring(file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
                     fo2 = tfile.Substring(oldname.Length);
                     tdir2 = tfile.Substring(0, tfile.LastIndexOf("."));
                         if (oldname.ToLower() == tdir2.Replace("_restore", "").ToLower() && fo2.ToLower() == "_restore.xml" && newname!=oldname)
@@ -479,7 +479,7 @@ namespace Folder_Creation
                 else if (file.ToLower().Contains("folderstructure"))
                 {
                     fo2 = "Folderstructure.xml";
-                    oldlistingname2 = file.Substring(file.LastIndexOf(@"\") + 1);
+                    oldlistingname2 = file.Substring(file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
                     fo = oldlistingname2.Substring(oldname.Length);
                     oldlistingname = oldlistingname2.Substring(0, oldlistingname2.LastIndexOf("."));
                         if (oldname.ToLower() == oldlistingname.Replace("Folderstructure", "").ToLower() && fo.ToLower() == fo2.ToLower() && newname!=oldname)
@@ -500,7 +500,7 @@ namespace Folder_Creation
                     // What is left is the main name.xml file.
                     if (newname != oldname)
                     {
-                        fo = file.Substring(file.LastIndexOf(@"\") + 1);
+                        fo = file.Substring(file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
                         foname = fo.Substring(oldname.Length);
                         tfile = fo.Substring(0, fo.LastIndexOf("."));
                         if (oldname.ToLower() == tfile.ToLower() && foname.ToLower() == ".xml" && newname != oldname)
@@ -582,7 +582,7 @@ namespace Folder_Creation
             string message = "Currently you have ";
             try
             {
-                string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(@"\"));
+                string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string searchpath = buildpath + @"\preset\";
                 r = new XmlTextReader(searchpath + fname);
                 r.XmlResolver = null;
@@ -632,8 +632,8 @@ namespace Folder_Creation
                     testfile2 = fname.ToLower() + "Folderstructure.xml";
 
 
-                    // These two steps keep only the file name after the last backslash.
-                    tempname = file.Substring(0, file.LastIndexOf(@"\"));
+                    // These two steps keep only the file name after the last directory separator.
+                    tempname = file.Substring(0, file.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                     tempname = file.Substring(tempname.Length + 1);
                     if (tempname.ToLower() == testfile2.ToLower())
                     {
@@ -646,7 +646,7 @@ namespace Folder_Creation
                 else
                 {
                     testfile = fname.ToLower() + ".xml";
-                    tempname = file.Substring(0, file.LastIndexOf(@"\"));
+                    tempname = file.Substring(0, file.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                     tempname = file.Substring(tempname.Length + 1);
                     if (tempname.ToLower() == testfile.ToLower())
                     {

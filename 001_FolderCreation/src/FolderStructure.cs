@@ -75,10 +75,10 @@ namespace Folder_Creation
             int i = 0;
             string m_dfsPath1;
             string ilFileString1 = "";
-            // The preset folder sits beside the executable. The path is cut at the last backslash,
+            // The preset folder sits beside the executable. The path is cut at the last separator,
             // so "C:\App\Tool.exe" gives "C:\App" and the presets are read from "C:\App\preset\".
             string exepath = Application.ExecutablePath.Substring(0,
-                                                               Application.ExecutablePath.LastIndexOf("\\"));
+                                                               Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset\\";
             m_dfsPath1 = presetdir;
             string filepath = "";
@@ -143,7 +143,7 @@ namespace Folder_Creation
         private void btn_Click(object sender, EventArgs e)
         {
             string exepath = Application.ExecutablePath.Substring(0,
-                                                               Application.ExecutablePath.LastIndexOf("\\"));
+                                                               Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset";
 
             const string caption = "Delete Sub-Category";
@@ -193,7 +193,7 @@ namespace Folder_Creation
                 string m_dfsPath1;
                 string ilFileString1 = "";
                 string exepath = Application.ExecutablePath.Substring(0,
-                                                                   Application.ExecutablePath.LastIndexOf("\\"));
+                                                                   Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string presetdir = exepath + "\\preset\\";
                 m_dfsPath1 = presetdir;
                 ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
@@ -219,7 +219,7 @@ namespace Folder_Creation
                 string m_dfsPath1;
                 string ilFileString1 = "";
                 string exepath = Application.ExecutablePath.Substring(0,
-                                                                   Application.ExecutablePath.LastIndexOf("\\"));
+                                                                   Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string presetdir = exepath + "\\preset\\";
                 m_dfsPath1 = presetdir;
                 ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
@@ -328,7 +328,7 @@ namespace Folder_Creation
             string m_dfsPath1;
             string filepath;
             string exepath = Application.ExecutablePath.Substring(0,
-                                                               Application.ExecutablePath.LastIndexOf("\\"));
+                                                               Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset\\";
             m_dfsPath1 = presetdir;
             string ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
@@ -361,7 +361,7 @@ namespace Folder_Creation
             string m_dfsPath1;
             string filepath;
             string exepath = Application.ExecutablePath.Substring(0,
-                                                               Application.ExecutablePath.LastIndexOf("\\"));
+                                                               Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset\\";
             m_dfsPath1 = presetdir;
             string ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
@@ -407,7 +407,7 @@ namespace Folder_Creation
             try
             {
                 string exepath = Application.ExecutablePath.Substring(0,
-                                                                   Application.ExecutablePath.LastIndexOf("\\"));
+                                                                   Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string presetdir = exepath + "\\preset\\";
                 string filepath = presetdir + ilFileString1;
                 reader = new XmlTextReader(filepath);
@@ -446,7 +446,7 @@ namespace Folder_Creation
             string m_dfsPath1;
             string filepath;
             string exepath = Application.ExecutablePath.Substring(0,
-                                                               Application.ExecutablePath.LastIndexOf("\\"));
+                                                               Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset\\";
             m_dfsPath1 = presetdir;
             string ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
@@ -476,7 +476,7 @@ namespace Folder_Creation
             string m_dfsPath1;
             string filepath;
             string exepath = Application.ExecutablePath.Substring(0,
-                                                               Application.ExecutablePath.LastIndexOf("\\"));
+                                                               Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset\\";
             m_dfsPath1 = presetdir;
             string ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
@@ -536,7 +536,7 @@ namespace Folder_Creation
             else if (txtSubcategoryName.Text.Length > 0)
             {
                 string exepath = Application.ExecutablePath.Substring(0,
-                                                                   Application.ExecutablePath.LastIndexOf("\\"));
+                                                                   Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string presetdir = exepath + "\\preset\\";
                 // cat is the preset path without an extension. checkiffolderexists and WriteXML
                 // both append ".xml" themselves.
@@ -699,7 +699,7 @@ namespace Folder_Creation
                     {
                         string exepath = Application.ExecutablePath.Substring(0,
                                                                            Application.ExecutablePath.LastIndexOf(
-                                                                               "\\"));
+                                                                               System.IO.Path.DirectorySeparatorChar));
                         string presetdir = exepath + "\\preset\\";
                         // The new name comes from whichever row is white, and the old name comes
                         // from the value captured when the color changed.
@@ -765,7 +765,7 @@ namespace Folder_Creation
                     {
                         string exepath = Application.ExecutablePath.Substring(0,
                                                                            Application.ExecutablePath.LastIndexOf(
-                                                                               "\\"));
+                                                                               System.IO.Path.DirectorySeparatorChar));
                         string presetdir = exepath + "\\preset\\";
                         editNode(oldsubcategoryname, getsubcategory());
                     }
@@ -881,7 +881,7 @@ namespace Folder_Creation
             try
             {
                 string exepath = Application.ExecutablePath.Substring(0,
-                                                                      Application.ExecutablePath.LastIndexOf("\\"));
+                                                                      Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string directory = exepath + "\\preset";
 
                 // Failures while listing the preset folder are swallowed, so the control then

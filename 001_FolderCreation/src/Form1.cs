@@ -19,7 +19,7 @@ namespace Folder_Creation
             InitializeComponent();
             // The folder holding the executable, without the trailing backslash. Presets are read
             // from its "preset" subfolder.
-            string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+            string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string path = currentfolder + "\\preset";
             getxmlfiles(path);
             ThemeResolutionService.RegisterThemeFromStorage(ThemeStorageType.EmbeddedResource, "Folder_Creation.Resources.Fishs.xml");
@@ -71,7 +71,7 @@ namespace Folder_Creation
             try
             {
                
-                string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+                string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string path = currentfolder + "\\preset\\";
                 tr = new XmlTextReader(path + combtext);
                 // With no resolver, external DTDs and entities referenced by the preset file are
@@ -344,7 +344,7 @@ namespace Folder_Creation
             string f2 = "";
             string f3 = "";
 
-            string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+            string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             
             string path = currentfolder + "\\preset\\";
             xmldoc.Load(path + combtext);
@@ -434,7 +434,7 @@ namespace Folder_Creation
         
         public string getpath()
         {
-            string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+            string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             // Ends with a backslash, ready for a file name to be appended.
             string path = currentfolder + "\\preset\\";
             return path;
@@ -452,7 +452,7 @@ namespace Folder_Creation
             XmlNodeList xmlnode = xmldoc.GetElementsByTagName("department");
             string f1 = "";
             string f2 = "";
-            string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+            string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string path = currentfolder + "\\preset\\";
             xmldoc.Load(path + combtext);
             int count = 0;
@@ -880,7 +880,7 @@ namespace Folder_Creation
 
         public void findsubfolders(string mainfolder, string div, string scat)
         {
-            string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+            string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string path = currentfolder + "\\preset\\";
             string fname = path + div + "Folderstructure.xml";
             XmlDocument xmldoc = new XmlDocument();
@@ -949,7 +949,7 @@ namespace Folder_Creation
         }
         public void removeNode(string reitem)
         {
-            string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+            string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string pstr = ((RadComboBoxItem)radComboBox2.SelectedItem).Text;
             string path = currentfolder + "\\preset\\";
             string fname = path + pstr + "Folderstructure.xml";
@@ -1037,7 +1037,7 @@ namespace Folder_Creation
         {
             // The list is rebuilt on every opening, so preset files added since start-up appear.
             radComboBox2.Items.Clear();
-            string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+            string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string path = currentfolder + "\\preset";
             getxmlfiles(path);
         }

@@ -34,7 +34,7 @@ namespace Folder_Creation
 
 		public Form2()
 		{
-            String myFolder = Application.ExecutablePath.Substring(0,Application.ExecutablePath.LastIndexOf("\\"));
+            String myFolder = Application.ExecutablePath.Substring(0,Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             String PresetDir = myFolder + @"\preset";
             String LicDir = myFolder + @"\lic";
             
@@ -60,7 +60,7 @@ namespace Folder_Creation
 
 		public void RefreshComboBoxes()
 		{
-            String myFolder = Application.ExecutablePath.Substring(0,Application.ExecutablePath.LastIndexOf("\\"));
+            String myFolder = Application.ExecutablePath.Substring(0,Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             String PresetDir = myFolder + @"\preset";
 
 			getxmlfiles(PresetDir);
@@ -290,7 +290,7 @@ namespace Folder_Creation
 
 				string Foldername = item + ".xml";
                                                                                 
-                String myFolder=Application.ExecutablePath.Substring(0,Application.ExecutablePath.LastIndexOf("\\"));
+                String myFolder=Application.ExecutablePath.Substring(0,Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string PresetDirectory = myFolder +@"\preset\";
 	
 				try
@@ -376,7 +376,7 @@ namespace Folder_Creation
 
 				string check = "";
 
-				string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+				string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 				string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
 				xmlDoc.Load(PresetDirectory + cat);
@@ -709,7 +709,7 @@ namespace Folder_Creation
 			string test = "";
 			string Folder = "";
 
-			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
 			test = PresetDirectory;
@@ -870,7 +870,7 @@ namespace Folder_Creation
 			string test = "";
 			string Folder = "";
 			string test2 = "";
-			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
 			test = PresetDirectory;
@@ -922,7 +922,7 @@ namespace Folder_Creation
 			string test = "";
 			string Folder = "";
 
-			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
 			test = PresetDirectory;
@@ -1071,7 +1071,7 @@ namespace Folder_Creation
 				string test = "";
 				string Folder = "";
 
-				string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+				string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 				string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
 				test = PresetDirectory;
@@ -1143,7 +1143,7 @@ namespace Folder_Creation
 			string test = "";
 			string Folder = "";
 			string test2 = "";
-			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
 			test = PresetDirectory;
@@ -1259,7 +1259,7 @@ namespace Folder_Creation
 					}
 					else
 					{
-						string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+						string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 						string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
 						string test2 = getfolder();
@@ -1356,7 +1356,7 @@ namespace Folder_Creation
 					}
 					else
 					{
-						string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+						string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 						string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
 						string test2 = getfolder();
@@ -1462,7 +1462,7 @@ namespace Folder_Creation
 			string test = "";
 			string Folder = "";
 			string test2 = "";
-			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
 			test = PresetDirectory;
@@ -2042,7 +2042,7 @@ namespace Folder_Creation
 		{
 			string test = "";
 			string Folder = "";
-			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
 			test = PresetDirectory;
@@ -2256,7 +2256,7 @@ namespace Folder_Creation
 		{
 			string test = "";
 			string Folder = "";
-			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\"));
+			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
 			test = PresetDirectory;
@@ -2379,6 +2379,11 @@ namespace Folder_Creation
 		}
 
 		private void pictureBox1_Click(object sender, EventArgs e)
+		{
+
+		}
+
+		private void Form2_Shown(object sender, EventArgs e)
 		{
 
 		}

@@ -108,7 +108,7 @@ namespace Folder_Creation
             // Substring throws if the decrypted text is shorter than four characters.
             if (stringle.Substring(0, 4).Contains("epic"))
             {
-                string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(@"\"));
+                string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string searchpath = buildpath + @"\lic\";
                 // The lic folder beside the executable must already exist, or CreateText throws.
                 // The file holds four lines, in this order: serial, first name, last name, email.

@@ -26,7 +26,7 @@ namespace Folder_Creation
         /// Backups live in a "preset" folder beside the executable, e.g. C:\Tools\app.exe gives
         /// C:\Tools\preset.
         /// </summary>
-        private string d = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf("\\")) + "\\preset";
+        private string d = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar)) + "\\preset";
         public restore_cat()
         {
             InitializeComponent();
