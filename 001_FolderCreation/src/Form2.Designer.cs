@@ -261,12 +261,18 @@ namespace Folder_Creation
 			this.splitContainer3.Panel1.Controls.Add(this.btnSubcategoryAdmin);
 			this.splitContainer3.Panel1.Controls.Add(this.btnCategoryAdmin);
 			this.splitContainer3.Panel1.Controls.Add(this.lblChooseCategory);
+			this.splitContainer3.Panel1.Controls.Add(this.cboChooseSubcategory);
+			this.splitContainer3.Panel1.Controls.Add(this.pictureBox3);
 			this.splitContainer3.Panel1.Padding = new System.Windows.Forms.Padding(10, 10, 0, 0);
 			// 
 			// splitContainer3.Panel2
 			// 
 			this.splitContainer3.Panel2.BackColor = System.Drawing.Color.FromArgb(((int) (((byte) (236)))), ((int) (((byte) (233)))), ((int) (((byte) (216)))));
 			this.splitContainer3.Panel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.splitContainer3.Panel2.Controls.Add(this.lblTemplateStructure_Text);
+			this.splitContainer3.Panel2.Controls.Add(this.radTextBox2);
+			this.splitContainer3.Panel2.Controls.Add(this.chkPrefix);
+			this.splitContainer3.Panel2.Controls.Add(this.pictureBox2);
 			this.splitContainer3.Panel2.Padding = new System.Windows.Forms.Padding(4, 0, 12, 0);
 			this.splitContainer3.Size = new System.Drawing.Size(1078, 209);
 			this.splitContainer3.SplitterDistance = 108;
@@ -399,6 +405,7 @@ namespace Folder_Creation
 			// 
 			this.splitContainer1.Panel2.BackColor = System.Drawing.Color.FromArgb(((int) (((byte) (236)))), ((int) (((byte) (233)))), ((int) (((byte) (216)))));
 			this.splitContainer1.Panel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.splitContainer1.Panel2.Controls.Add(this.btnSaveToTemplate);
 			this.splitContainer1.Panel2.Padding = new System.Windows.Forms.Padding(4, 0, 12, 0);
 			this.splitContainer1.Size = new System.Drawing.Size(1055, 269);
 			this.splitContainer1.SplitterDistance = 47;
@@ -871,6 +878,9 @@ namespace Folder_Creation
 			// btnCreateFolders
 			// 
 			this.btnCreateFolders.Name = "btnCreateFolders";
+			this.btnCreateFolders.Location = new System.Drawing.Point(896, 686);
+			this.btnCreateFolders.Size = new System.Drawing.Size(170, 28);
+			this.btnCreateFolders.Text = "CREATE FOLDERS";
 			this.btnCreateFolders.Click += new System.EventHandler(this.btnCreateFolders_Click);
 			// 
 			// Form2
