@@ -391,9 +391,9 @@ namespace Folder_Creation
             string disk = searchpath + filename + ".xml";
 
 
-            // Lower-casing the path still matches on a case-insensitive file system, so "homes"
-            // counts as a clash with "Homes".
-            if (!(System.IO.File.Exists(disk.ToLower())))
+            // The path keeps its case: lower-cased, it names no file on a case-sensitive file
+            // system. A case-insensitive one still counts "homes" as a clash with "Homes".
+            if (!(System.IO.File.Exists(disk)))
             {
                 createCategory(filename);
             }
