@@ -1620,13 +1620,12 @@ namespace Folder_Creation
 
 						RadComboBoxItem item = new RadComboBoxItem();
 						// qq holds the running path. A same-indent row first drops the last
-						// segment. Remove(LastIndexOf("/") - 1) also removes the character before
-						// the slash.
+						// segment.
 						if (t == j)
 						{
 							if (qq.Contains("/"))
 							{
-								qq = qq.Remove(qq.LastIndexOf("/") - 1);
+								qq = qq.Remove(qq.LastIndexOf("/"));
 							}
 						}
 						else if (t > j && t != 0)
@@ -1636,7 +1635,7 @@ namespace Folder_Creation
 							// popped by earlier rows are not popped again.
 							for (; i < tiers; i++)
 							{
-								qq = qq.Remove(qq.LastIndexOf("/") - 1);
+								qq = qq.Remove(qq.LastIndexOf("/"));
 							}
 						}
 
