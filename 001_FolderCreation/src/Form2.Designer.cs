@@ -684,10 +684,12 @@ namespace Folder_Creation
 			this.flowLayoutPanel2.AutoScroll = true;
 			this.flowLayoutPanel2.BackColor = System.Drawing.Color.White;
 			this.flowLayoutPanel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.flowLayoutPanel2.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
 			this.flowLayoutPanel2.Location = new System.Drawing.Point(2, 4);
 			this.flowLayoutPanel2.Name = "flowLayoutPanel2";
 			this.flowLayoutPanel2.Size = new System.Drawing.Size(771, 148);
 			this.flowLayoutPanel2.TabIndex = 0;
+			this.flowLayoutPanel2.WrapContents = false;
 			this.flowLayoutPanel2.TabStop = true;
 			// 
 			// btnSaveToTemplate
