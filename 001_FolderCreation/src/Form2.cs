@@ -1934,11 +1934,16 @@ namespace Folder_Creation
 						}
 						else
 						{
+							// j holds the margin of the last unchecked row (0 when none). A
+							// checked row deeper than an unchecked one is skipped, so children of
+							// an unchecked folder are not created; a row at or above that margin
+							// has left its subtree.
+							if (hj <= j)
+							{
+								j = 0;
+							}
 							if (newj == hj)
 							{
-								// j holds the margin of the last unchecked row (0 when none). A
-								// checked row deeper than an unchecked one is skipped, so children
-								// of an unchecked folder are not created.
 								if (hj < j || j == 0)
 								{
 									// Drops the previous sibling's segment before appending this
@@ -1951,7 +1956,9 @@ namespace Folder_Creation
 								}
 								else
 								{
+									// A skipped row leaves newj at the last folder made.
 									noneselected = true;
+									continue;
 								}
 							}
 							else if (newj > hj)
@@ -1977,7 +1984,9 @@ namespace Folder_Creation
 								}
 								else
 								{
+									// A skipped row leaves newj at the last folder made.
 									noneselected = true;
+									continue;
 								}
 							}
 							newj = hj;
