@@ -163,6 +163,7 @@ namespace Folder_Creation
             // register
             // 
             this.BackColor = System.Drawing.Color.FromArgb(236, 233, 216);
+            this.CancelButton = this.radButton2;
             this.ClientSize = new System.Drawing.Size(292, 266);
             this.ControlBox = false;
             this.Controls.Add(this.radButton2);
