@@ -20,18 +20,6 @@ namespace FolderCreation.Tests
             return main.flowLayoutPanel2.Controls.Cast<editablecheck>().First(r => r.textBox6.Text == name);
         }
 
-        private static void Check(Form2 main, params string[] names)
-        {
-            foreach (editablecheck row in main.flowLayoutPanel2.Controls)
-                row.checkBox1.Checked = names.Contains(row.textBox6.Text);
-        }
-
-        private void QuickAdd(Form2 main, string name, string button = "OK")
-        {
-            Answer(button, f => All<TextBox>(f).First().Text = name);
-            Click(main, "btnQuickAdd");
-        }
-
         /// <summary>Quick Add Subfolder under the parent item; gives back the parent list the dialog showed.</summary>
         private string[] QuickAddSub(Form2 main, string parent, string name)
         {

@@ -44,6 +44,7 @@ namespace FolderCreation.Tests
             {
                 form.Dispose();
             }
+            Application.DoEvents();
             Clear();
         }
 
@@ -94,8 +95,8 @@ namespace FolderCreation.Tests
         }
 
         /// <summary>
-        /// Answers the next modal dialog that has a button with this text: runs fill on it first,
-        /// then clicks the button. Answers are given in the order they were asked for.
+        /// Answers the next modal dialog that has a button with this text, once it is active: runs
+        /// fill on it first, then clicks the button. Answers are given in the order they were asked for.
         /// </summary>
         protected void Answer(string button, Action<Form> fill = null)
         {
@@ -113,7 +114,8 @@ namespace FolderCreation.Tests
             if (answers.Count == 0)
                 return;
             Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
-            Button button = dialog == null ? null : All<Button>(dialog).FirstOrDefault(b => b.Text == answers.Peek().Item1);
+            // A user answers a dialog once it has come up active.
+            Button button = dialog == null || dialog != Form.ActiveForm ? null : All<Button>(dialog).FirstOrDefault(b => b.Text == answers.Peek().Item1);
             if (button == null)
                 return;
             answered.Add(dialog);
@@ -196,6 +198,20 @@ namespace FolderCreation.Tests
         protected static string Selected(RadComboBox combo)
         {
             return ((RadComboBoxItem)combo.SelectedItem).Text;
+        }
+
+        /// <summary>Ticks exactly the named folder rows.</summary>
+        protected static void Check(Form2 main, params string[] names)
+        {
+            foreach (editablecheck row in main.flowLayoutPanel2.Controls)
+                row.checkBox1.Checked = names.Contains(row.textBox6.Text);
+        }
+
+        /// <summary>Quick Add Folder with this name, answered with the button.</summary>
+        protected void QuickAdd(Form2 main, string name, string button = "OK")
+        {
+            Answer(button, f => All<TextBox>(f).First().Text = name);
+            Click(main, "btnQuickAdd");
         }
 
         protected static void Click(object owner, string button)
