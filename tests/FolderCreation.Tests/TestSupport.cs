@@ -27,6 +27,7 @@ namespace FolderCreation.Tests
         private readonly Queue<Tuple<string, Action<Form>>> answers = new Queue<Tuple<string, Action<Form>>>();
         private readonly HashSet<Form> answered = new HashSet<Form>();
         private Timer timer;
+        private int waits;
 
         /// <summary>The texts of the message boxes answered so far.</summary>
         protected readonly List<string> Messages = new List<string>();
@@ -114,10 +115,14 @@ namespace FolderCreation.Tests
             if (answers.Count == 0)
                 return;
             Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
-            // A user answers a dialog once it has come up active.
-            Button button = dialog == null || dialog != Form.ActiveForm ? null : All<Button>(dialog).FirstOrDefault(b => b.Text == answers.Peek().Item1);
+            // A user answers a dialog once it has come up active (or after two seconds, so that a
+            // dialog the window manager left inactive cannot hang the test).
+            if (dialog != null && dialog != Form.ActiveForm && ++waits < 40)
+                return;
+            Button button = dialog == null ? null : All<Button>(dialog).FirstOrDefault(b => b.Text == answers.Peek().Item1);
             if (button == null)
                 return;
+            waits = 0;
             answered.Add(dialog);
             FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
             if (text != null)
