@@ -53,7 +53,9 @@ namespace FolderCreation.Tests
             {
                 typeof(Form2).Assembly.EntryPoint.Invoke(null, null);
                 running.Kill();
+                running.WaitForExit();
             }
+            File.Delete(other);
             guard.Dispose();
             Assert.Equal(new[] { "This application is already running." }, Messages);
             Assert.Null(Open<Form2>());
