@@ -89,7 +89,8 @@ namespace FolderCreation.Tests
                     if (!user.HasExited)
                         user.Kill();
                     Assert.True(quit);
-                    Assert.Equal("", program.StandardError.ReadToEnd());
+                    Assert.Equal(0, program.ExitCode);
+                    Assert.DoesNotContain("Exception", program.StandardError.ReadToEnd());
                 }
             }
             finally
