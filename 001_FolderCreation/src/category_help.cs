@@ -5,6 +5,7 @@ namespace Folder_Creation
 {
     /// <summary>
     /// Help on categories: shown beside the main window while its question mark is hovered.
+    /// The main window's other hover help windows are made the same way with their own text.
     /// </summary>
     public class category_help : Form
     {
@@ -12,8 +13,14 @@ namespace Folder_Creation
         private System.ComponentModel.IContainer components = null;
 
         public category_help()
+            : this("A category holds your templates. Add, rename or delete categories with Category Administration, and their templates with Template Administration.")
+        {
+        }
+
+        protected category_help(string text)
         {
             InitializeComponent();
+            this.lblHelp.Text = text;
         }
 
         protected override void Dispose(bool disposing)
@@ -37,7 +44,6 @@ namespace Folder_Creation
             this.lblHelp.Name = "lblHelp";
             this.lblHelp.Padding = new Padding(6);
             this.lblHelp.TabIndex = 0;
-            this.lblHelp.Text = "A category holds your templates. Add, rename or delete categories with Category Administration, and their templates with Template Administration.";
             // 
             // category_help
             // 

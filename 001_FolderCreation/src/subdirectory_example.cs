@@ -1,55 +1,13 @@
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace Folder_Creation
 {
     /// <summary>
     /// Help on sub-directories: shown beside the main window while its question mark is hovered.
     /// </summary>
-    public class subdirectory_example : Form
+    public class subdirectory_example : category_help
     {
-        private Label lblHelp;
-        private System.ComponentModel.IContainer components = null;
-
         public subdirectory_example()
+            : base("Each sub-directory is made inside the main destination folder, each one inside the one before; the checked folders are made inside the last.")
         {
-            InitializeComponent();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.lblHelp = new Label();
-            this.SuspendLayout();
-            // 
-            // lblHelp
-            // 
-            this.lblHelp.Dock = DockStyle.Fill;
-            this.lblHelp.Font = new Font("Arial", 8.25F);
-            this.lblHelp.Name = "lblHelp";
-            this.lblHelp.Padding = new Padding(6);
-            this.lblHelp.TabIndex = 0;
-            this.lblHelp.Text = "Each sub-directory is made inside the main destination folder, each one inside the one before; the checked folders are made inside the last.";
-            // 
-            // subdirectory_example
-            // 
-            this.BackColor = Color.FromArgb(255, 255, 225);
-            this.ClientSize = new Size(232, 110);
-            this.Controls.Add(this.lblHelp);
-            this.FormBorderStyle = FormBorderStyle.None;
-            this.Name = "subdirectory_example";
-            this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.Manual;
-            this.TopMost = true;
-            this.ResumeLayout(false);
         }
     }
 }
