@@ -82,7 +82,7 @@ namespace Folder_Creation
             // AdministrationFolders
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.FromArgb(226, 223, 201);
             this.ClientSize = new Size(390, 392);
             this.ControlBox = false;

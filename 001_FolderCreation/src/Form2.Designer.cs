@@ -364,6 +364,7 @@ namespace Folder_Creation
 			this.splitContainer4.Location = new System.Drawing.Point(0, 9);
 			this.splitContainer4.Margin = new System.Windows.Forms.Padding(0);
 			this.splitContainer4.Name = "splitContainer4";
+			this.splitContainer4.Orientation = System.Windows.Forms.Orientation.Horizontal;
 			// 
 			// splitContainer4.Panel1
 			// 
@@ -561,7 +562,7 @@ namespace Folder_Creation
 			// 
 			// btnAddSubDirectory
 			// 
-			this.btnAddSubDirectory.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.btnAddSubDirectory.Dock = System.Windows.Forms.DockStyle.Top;
 			this.btnAddSubDirectory.Location = new System.Drawing.Point(0, 14);
 			this.btnAddSubDirectory.Name = "btnAddSubDirectory";
 			this.btnAddSubDirectory.Size = new System.Drawing.Size(261, 23);
@@ -879,6 +880,7 @@ namespace Folder_Creation
 			// 
 			// btnCreateFolders
 			// 
+			this.btnCreateFolders.Anchor = ((System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnCreateFolders.Name = "btnCreateFolders";
 			this.btnCreateFolders.Location = new System.Drawing.Point(896, 686);
 			this.btnCreateFolders.Size = new System.Drawing.Size(170, 28);

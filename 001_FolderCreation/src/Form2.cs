@@ -675,7 +675,7 @@ namespace Folder_Creation
                 label.Text = "Sub-Directory";
                 label.Name = "lb" + i;
                 label.Size = new System.Drawing.Size(80, 12);
-                label.Margin = new System.Windows.Forms.Padding(4, 5, 0, -40);
+                label.Margin = new System.Windows.Forms.Padding(4, 5, 0, 0);
                 Folders fold = new Folders();
                 fold.textBox6.KeyPress += new KeyPressEventHandler(foldertextBox6_KeyPress);
                 fold.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);

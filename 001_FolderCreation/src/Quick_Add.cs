@@ -18,6 +18,7 @@ namespace Folder_Creation
         public Quick_Add()
         {
             InitializeComponent();
+            this.Size = new Size(312, 103);
         }
 
         /// <summary>

@@ -23,6 +23,7 @@ namespace Folder_Creation
         public Quick_Add_Subfolder(string template)
         {
             InitializeComponent();
+            this.Size = new Size(312, 153);
             lblTemplate.Text = "Template: " + template;
         }
 

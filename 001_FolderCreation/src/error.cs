@@ -16,6 +16,7 @@ namespace Folder_Creation
         public error()
         {
             InitializeComponent();
+            this.Size = new Size(320, 147);
         }
 
         private void btnOK_Click(object sender, EventArgs e)

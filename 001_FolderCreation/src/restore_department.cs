@@ -25,6 +25,7 @@ namespace Folder_Creation
         public restore_department()
         {
             InitializeComponent();
+            this.Size = new System.Drawing.Size(296, 139);
             // Centred on the active form, as restore_cat is.
             this.Left = ActiveForm.Left + (ActiveForm.Width - this.Width) / 2;
             this.Top = ActiveForm.Top + (ActiveForm.Height - this.Height) / 2;

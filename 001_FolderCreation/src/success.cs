@@ -23,6 +23,7 @@ namespace Folder_Creation
         {
             _parent = parent;
             InitializeComponent();
+            this.Size = new Size(320, 147);
             this.Left = _parent.Left + (_parent.Width - this.Width) / 2;
             this.Top = _parent.Top + (_parent.Height - this.Height) / 2;
         }
