@@ -77,12 +77,17 @@ namespace FolderCreation.Tests
             Raise(main.pictureBox3, "OnMouseHover");
             category_help categoryHelp = Open<category_help>();
             Assert.True(categoryHelp.Visible);
-            Assert.Equal(new Point(main.Location.X + 350, main.Location.Y + 28), categoryHelp.Location);
+            // The window manager reports the place it mapped the window at before the move.
+            Point beside = new Point(main.Location.X + 350, main.Location.Y + 28);
+            Until(() => categoryHelp.Location == beside);
+            Assert.Equal(beside, categoryHelp.Location);
             Raise(main.pictureBox3, "OnMouseLeave");
             Assert.False(categoryHelp.Visible);
 
             Raise(main.pictureBox2, "OnMouseHover");
-            Assert.Equal(new Point(main.Location.X + 425, main.Location.Y + 206), Open<prefix>().Location);
+            beside = new Point(main.Location.X + 425, main.Location.Y + 206);
+            Until(() => Open<prefix>().Location == beside);
+            Assert.Equal(beside, Open<prefix>().Location);
             Raise(main.pictureBox2, "OnMouseLeave");
             Assert.False(Open<prefix>().Visible);
         }
