@@ -18,6 +18,7 @@ namespace Folder_Creation
         private Label lblCategoryName;
         private SplitContainer splitContainer1;
         int fk = 0;
+        int added = 0;
         string t = "";
         private System.ComponentModel.IContainer components = null;
         public Division_Add()
@@ -120,8 +121,12 @@ namespace Folder_Creation
                         string searchpath = buildpath + @"\preset\";
                         // t holds the name from before the edit and getcategory() gives the new
                         // text; editcategory needs a directory that ends in a backslash, as built
-                        // on the line above.
-                        editcategory(t, getcategory(), searchpath);
+                        // on the line above. The delete button carries the name, so it follows a
+                        // rename; a refused name goes back to the old one.
+                        if (editcategory(t, getcategory(), searchpath))
+                            ((listings)tb.Parent).btnListingDelete.Name = tb.Parent.Name + ":" + tb.Text;
+                        else
+                            tb.Text = t;
                     }
 
 
@@ -157,8 +162,8 @@ namespace Folder_Creation
             RadTextBox tb = sender as RadTextBox;
 
             // The Enter check runs even after a refused key; it only acts on code 13, which is
-            // never in the refused set.
-            if (e.KeyChar == Convert.ToChar(13))
+            // never in the refused set, and only in a row that is in edit mode.
+            if (e.KeyChar == Convert.ToChar(13) && tb.BackColor == Color.White)
             {
 
                 string message = "Are you sure you want to edit this category?";
@@ -182,7 +187,10 @@ namespace Folder_Creation
                         string searchpath = buildpath + @"\preset\";
                         // This rename path matches the Leave handler; keep both in step when
                         // changing the rules.
-                        editcategory(t, getcategory(), searchpath);
+                        if (editcategory(t, getcategory(), searchpath))
+                            ((listings)tb.Parent).btnListingDelete.Name = tb.Parent.Name + ":" + tb.Text;
+                        else
+                            tb.Text = t;
                     }
 
 
@@ -408,13 +416,21 @@ namespace Folder_Creation
 
         }
         /// <summary>
-        /// Renames every file of a category by loading each XML file and saving it under the new
-        /// name, then deleting the old file. The branch order matters: a "Folderstructure_restore"
+        /// Renames every file of a category by loading each XML file, deleting the old file and
+        /// saving the loaded document under the new name. The branch order matters: a "Folderstructure_restore"
         /// name also contains "_restore" and "folderstructure", so the most specific test has to
-        /// come first.
+        /// come first. A blank name, or the name of another category, is refused and nothing is
+        /// renamed; the result tells whether the rename went ahead.
         /// </summary>
-        private void editcategory(string oldname, string newname, string directory)
+        private bool editcategory(string oldname, string newname, string directory)
         {
+            if (newname.Length == 0 || (newname.ToLower() != oldname.ToLower() && System.IO.File.Exists(directory + newname + ".xml")))
+            {
+                error e1 = new error();
+                e1.Show();
+                e1.errorlabel.Text = newname.Length == 0 ? "Name can not be blank" : "A category with the same name already exists.";
+                return false;
+            }
             string getfile = "";
             string comparefile = "";
             string tfile = "";
@@ -436,8 +452,9 @@ namespace Folder_Creation
                     fres = "Folderstructure_restore.xml";
                     comparefile = file.Substring(file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
                     // The part after the old name has to be exactly the expected suffix, so a
-                    // category whose name only starts with the old name is left alone.
-                    foname = comparefile.Substring(oldname.Length);
+                    // category whose name only starts with the old name is left alone; a file
+                    // name shorter than the old name leaves an empty part.
+                    foname = comparefile.Substring(Math.Min(oldname.Length, comparefile.Length));
                     tdir = comparefile.Substring(0, comparefile.LastIndexOf("."));
                         // Does nothing when the name is unchanged, so the old file is never
                         // deleted after saving over itself.
@@ -451,17 +468,19 @@ namespace Folder_Creation
                             reader.XmlResolver = null;
                             reader.Read();
                             xdoc.Load(reader);
-                            xdoc.Save(directory + newname + fres);
                             reader.Close();
-                            // The old file is deleted only after the copy has been saved.
+                            // The document is in memory, so the old file goes before the copy is
+                            // saved: where case is ignored, a new name that differs only in case
+                            // names the same file.
                             deletefile(file.ToString());
+                            xdoc.Save(directory + newname + fres);
                         }
                 }
                 else if (file.ToLower().Contains("_restore"))
                 {
                     fo = "_restore.xml";
                     tfile = file.Substring(file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
-                    fo2 = tfile.Substring(oldname.Length);
+                    fo2 = tfile.Substring(Math.Min(oldname.Length, tfile.Length));
                     tdir2 = tfile.Substring(0, tfile.LastIndexOf("."));
                         if (oldname.ToLower() == tdir2.Replace("_restore", "").ToLower() && fo2.ToLower() == "_restore.xml" && newname!=oldname)
                         {
@@ -471,16 +490,16 @@ namespace Folder_Creation
                             reader.XmlResolver = null;
                             reader.Read();
                             xdoc.Load(reader);
-                            xdoc.Save(directory + newname + fo);
                             reader.Close();
                             deletefile(file.ToString());
+                            xdoc.Save(directory + newname + fo);
                         }
                 }
                 else if (file.ToLower().Contains("folderstructure"))
                 {
                     fo2 = "Folderstructure.xml";
                     oldlistingname2 = file.Substring(file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
-                    fo = oldlistingname2.Substring(oldname.Length);
+                    fo = oldlistingname2.Substring(Math.Min(oldname.Length, oldlistingname2.Length));
                     oldlistingname = oldlistingname2.Substring(0, oldlistingname2.LastIndexOf("."));
                         if (oldname.ToLower() == oldlistingname.Replace("Folderstructure", "").ToLower() && fo.ToLower() == fo2.ToLower() && newname!=oldname)
                         {
@@ -490,9 +509,9 @@ namespace Folder_Creation
                             reader.XmlResolver = null;
                             reader.Read();
                             xdoc.Load(reader);
-                            xdoc.Save(directory + newname + fo2);
                             reader.Close();
                             deletefile(file.ToString());
+                            xdoc.Save(directory + newname + fo2);
                         }
                 }
                 else
@@ -501,7 +520,7 @@ namespace Folder_Creation
                     if (newname != oldname)
                     {
                         fo = file.Substring(file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
-                        foname = fo.Substring(oldname.Length);
+                        foname = fo.Substring(Math.Min(oldname.Length, fo.Length));
                         tfile = fo.Substring(0, fo.LastIndexOf("."));
                         if (oldname.ToLower() == tfile.ToLower() && foname.ToLower() == ".xml" && newname != oldname)
                         {
@@ -511,14 +530,15 @@ namespace Folder_Creation
                             reader.XmlResolver = null;
                             reader.Read();
                             xdoc.Load(reader);
-                            xdoc.Save(directory + newname + ".xml");
                             reader.Close();
                             deletefile(file.ToString());
+                            xdoc.Save(directory + newname + ".xml");
                         }
                     }
                 }
 
             }
+            return true;
         }
         /// <summary>
         /// Ends edit mode on every row: the beige background is the non-edit colour and the rows
@@ -535,8 +555,9 @@ namespace Folder_Creation
         }
         /// <summary>
         /// Adds a row for a newly created category at the top of the list. Its number is the
-        /// current row count times 1000; with 3 rows it is "3000", which is kept apart from the 0,
-        /// 1, 2 numbering used on load.
+        /// current row count times 1000 plus the number of rows added before; with 3 rows and none
+        /// added it is "3000", which is kept apart from the 0, 1, 2 numbering used on load, and a
+        /// row count that repeats after a delete still gives a new number.
         /// </summary>
         private void refreshview(string folder)
         {
@@ -545,20 +566,20 @@ namespace Folder_Creation
             {
                 count = count + 1;
             }
-            hi = count;
+            hi = count * 1000 + added++;
 
             try
             {
                 listings f = new listings();
-                f.btnListingDelete.Name = (hi * 1000).ToString() + ":" + folder;
-                f.Tag = (hi * 1000);
+                f.btnListingDelete.Name = hi.ToString() + ":" + folder;
+                f.Tag = hi;
                 f.btnListingDelete.Click += new System.EventHandler(this.btn_Click);
                 f.txtListingCategory.Name = folder;
                 f.txtListingCategory.Text = folder;
                 f.txtListingCategory.KeyPress += new KeyPressEventHandler(this.txtListingCategory_KeyPress);
                 f.txtListingCategory.Leave += new System.EventHandler(this.txtListingCategory_TextLeave);
                 f.txtListingCategory.BackColorChanged += new System.EventHandler(this.txtCategoryName_BackColorChanged);
-                f.Name = (hi * 1000).ToString();
+                f.Name = hi.ToString();
                 this.flowLayoutPanel1.Controls.Add(f);
                 // Index 0 puts the newest category first.
                 flowLayoutPanel1.Controls.SetChildIndex(f, 0);

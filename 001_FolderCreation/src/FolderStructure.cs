@@ -31,6 +31,7 @@ namespace Folder_Creation
         private Label lblEditInstructions;
 
         int index = 0;
+        int added = 0;
         string oldsubcategoryname = "";
 
         private System.ComponentModel.IContainer components = null;
@@ -291,14 +292,16 @@ namespace Folder_Creation
                 var current = (Control) enm.Current;
                 i++;
             }
-            index = i;
+            index = i*1000 + added++;
             try
             {
                 listings newitem = new listings();
-                // New rows get the name count*1000. With 4 rows this is "4000". For any non-empty
-                // panel, that stays clear of the names 0..n-1 set by ShowXMLFile.
-                newitem.btnListingDelete.Name = (index*1000).ToString() + ":" + folder;
-                newitem.Tag = index*1000;
+                // New rows get the name count*1000 plus the number of rows added before. With 4
+                // rows and none added this is "4000". For any non-empty panel, that stays clear of
+                // the names 0..n-1 set by ShowXMLFile, and a count that repeats after a delete
+                // still gives a new name.
+                newitem.btnListingDelete.Name = index.ToString() + ":" + folder;
+                newitem.Tag = index;
                 newitem.btnListingDelete.Click += btn_Click;
                 newitem.txtListingCategory.Name = folder;
                 newitem.txtListingCategory.Text = folder;
@@ -307,7 +310,7 @@ namespace Folder_Creation
                 newitem.txtListingCategory.KeyPress += textbox6_keypress;
                 newitem.txtListingCategory.BackColorChanged += new EventHandler(textBox6_BackColorChanged);
 
-                newitem.Name = (index*1000).ToString();
+                newitem.Name = index.ToString();
                 flowLayoutPanel1.Controls.Add(newitem);
                 // Moving the new row to child index 0 makes it appear first, ahead of the sorted
                 // list.
@@ -350,8 +353,8 @@ namespace Folder_Creation
             // Removal happens in two steps: the subcategory in the category file first, then every
             // department carrying its name in the Folderstructure file.
             RemoveFolders(renode);
-            Form1 newform = new Form1();
-            newform.Refresh();
+            using (Form1 newform = new Form1())
+                newform.Refresh();
         }
 
 
@@ -418,10 +421,9 @@ namespace Folder_Creation
                     if (nType == XmlNodeType.Text)
                     {
                         string val = reader.Value;
-                        // Each text value must contain an underscore. The part before the first
-                        // one is the division name, so "Sales_2020" counts toward "Sales". A value
-                        // with no underscore makes Substring throw.
-                        if (val.Substring(0, val.IndexOf("_")) == filename)
+                        // Each text value starts with the division name and an underscore, so
+                        // "Sales_2020" counts toward "Sales", and "My_Docs_2020" toward "My_Docs".
+                        if (val.StartsWith(filename + "_"))
                         {
                             numberoffolders = numberoffolders + 1;
                         }
@@ -441,7 +443,12 @@ namespace Folder_Creation
 
         #endregion
         #region editnode
-        public void editNode(string olditem, string newitem)
+        /// <summary>
+        /// Renames a subcategory in the category file and its folder entries. A blank name, or the
+        /// name of another subcategory, is refused with an error; the result tells whether the
+        /// rename went ahead.
+        /// </summary>
+        public bool editNode(string olditem, string newitem)
         {
             string m_dfsPath1;
             string filepath;
@@ -462,14 +469,21 @@ namespace Folder_Creation
             // The node is located by its old name. The replacement is built fresh with the new
             // name, and only a departmentname child is written.
             editnode = elem.SelectSingleNode("/XmlDS/deptable[departmentname='" + olditem + "']");
+            if (newitem.Length == 0 || (newitem != olditem && elem.SelectSingleNode("/XmlDS/deptable[departmentname='" + newitem + "']") != null))
+            {
+                var newerror = new error();
+                newerror.Show();
+                newerror.errorlabel.Text = newitem.Length == 0 ? "Name can not be blank" : "A subcategory with the same name already exists.";
+                return false;
+            }
             var newnode = doc.CreateElement("deptable");
-            newnode.InnerXml = "<departmentname>" + newitem + "</departmentname>";
+            newnode.AppendChild(doc.CreateElement("departmentname")).InnerText = newitem;
             elem.ReplaceChild(newnode, editnode);
             doc.Save(filepath);
             // The category file is updated first. The folder entries are then renamed to keep
             // their division prefix in step.
             editFolderNodes(olditem, newitem);
-
+            return true;
         }
         public void editFolderNodes(string d, string newd)
         {
@@ -498,7 +512,7 @@ namespace Folder_Creation
             {
                 // length is the length of the old name. Its prefix test and the later Substring
                 // assume every folder text starts with the old name.
-                if (list[i].InnerText.Substring(0, length).Contains(d) && list[i].OuterXml.Contains(d))
+                if (list[i].InnerText.Substring(0, length).Contains(d) && list[i].InnerText.Contains(d))
                 {
                     XmlNode remnode;
                     remnode = elem.SelectSingleNode("/XmlDS/department[folder='" + d + list[i].InnerText.Substring(length) +
@@ -507,7 +521,7 @@ namespace Folder_Creation
                     newnode.SetAttribute("name", newd);
                     // Only the prefix is swapped and the suffix is kept. Renaming "Sales" to
                     // "Retail" turns "Sales_Q1" into "Retail_Q1".
-                    newnode.InnerXml = "<folder>" + newd + list[i].InnerText.Substring(length) + "</folder>";
+                    newnode.AppendChild(doc.CreateElement("folder")).InnerText = newd + list[i].InnerText.Substring(length);
                     elem.ReplaceChild(newnode, remnode);
                 }
             }
@@ -584,11 +598,10 @@ namespace Folder_Creation
                 for (int i = 0; i < nList.Count; i++)
                 {
                     string beginning = "<departmentname>";
-                    // The name is read from the raw markup. It is the text between
-                    // "<departmentname>" and the next "<". For
-                    // "<departmentname>HR</departmentname>" that gives "HR".
+                    // The name is the element's text: "<departmentname>HR</departmentname>"
+                    // gives "HR", and an escaped "A&amp;B" gives "A&B".
                     string first = nList[i].OuterXml.Substring(beginning.Length);
-                    string second = first.Substring(0, first.IndexOf("<"));
+                    string second = nList[i].InnerText;
                     // The comparison is exact and case-sensitive, so "hr" and "HR" count as
                     // different subcategories.
                     if (second==subcat)
@@ -652,7 +665,7 @@ namespace Folder_Creation
                 var newCat = xmld.CreateElement("deptable");
                 XmlElement node1 = xmld.CreateElement("departmentname");
                 // Text nodes escape XML characters when saved, unlike the string-built markup in
-                // AddFolders and editNode.
+                // AddFolders.
                 XmlText newValue = xmld.CreateTextNode(txtSubcategoryName.Text);
                 newValue.Value = txtSubcategoryName.Text;
                 root.AppendChild(newCat);
@@ -662,7 +675,8 @@ namespace Folder_Creation
             }
             catch (Exception)
             {
-
+                // The caller then adds no row.
+                throw;
             }
         }
         #endregion
@@ -703,7 +717,12 @@ namespace Folder_Creation
                         string presetdir = exepath + "\\preset\\";
                         // The new name comes from whichever row is white, and the old name comes
                         // from the value captured when the color changed.
-                        editNode(oldsubcategoryname, getsubcategory());
+                        // The delete button carries the name, so it follows a rename; a refused
+                        // name goes back to the old one.
+                        if (editNode(oldsubcategoryname, getsubcategory()))
+                            ((listings)thetextbox.Parent).btnListingDelete.Name = thetextbox.Parent.Name + ":" + thetextbox.Text;
+                        else
+                            thetextbox.Text = oldsubcategoryname;
                     }
                 }
                 else
@@ -739,9 +758,9 @@ namespace Folder_Creation
             }
 
             RadTextBox thetextbox = sender as RadTextBox;
-            // Enter confirms the rename the same way leaving the box does. It runs even after a
-            // blocked key, because the check above does not return.
-            if (e.KeyChar == Convert.ToChar(13))
+            // Enter confirms the rename the same way leaving the box does, in a row in edit mode. It
+            // runs even after a blocked key, because the check above does not return.
+            if (e.KeyChar == Convert.ToChar(13) && thetextbox.BackColor == Color.White)
             {
 
                 const string message = "Are you sure to edit this subcategory?";
@@ -767,7 +786,12 @@ namespace Folder_Creation
                                                                            Application.ExecutablePath.LastIndexOf(
                                                                                System.IO.Path.DirectorySeparatorChar));
                         string presetdir = exepath + "\\preset\\";
-                        editNode(oldsubcategoryname, getsubcategory());
+                        // The delete button carries the name, so it follows a rename; a refused
+                        // name goes back to the old one.
+                        if (editNode(oldsubcategoryname, getsubcategory()))
+                            ((listings)thetextbox.Parent).btnListingDelete.Name = thetextbox.Parent.Name + ":" + thetextbox.Text;
+                        else
+                            thetextbox.Text = oldsubcategoryname;
                     }
                 }
                 else
