@@ -397,12 +397,12 @@ namespace Folder_Creation
 				while (xIter.MoveNext())
 				{
 					XPathNavigator node = xIter.Current.Clone();
-					node.MoveToFirstChild();
+					node.MoveToParent();
 
-					// Folder text is stored as "<template>_<path>", so the part before the first
-					// underscore names the template. Text with no underscore makes IndexOf return
-					// -1 and this Substring throws.
-					string test = xIter.Current.InnerXml.Substring(0, xIter.Current.InnerXml.IndexOf("_"));
+					// Folder text is stored as "<template>_<path>" inside a department named after
+					// the template; the name is taken from the department, as a template's name may
+					// itself hold an underscore.
+					string test = node.GetAttribute("name", "");
 					if (test.Replace("\"", "") == div)
 					{
 						divexists = true;
@@ -680,8 +680,8 @@ namespace Folder_Creation
                 fold.textBox6.KeyPress += new KeyPressEventHandler(foldertextBox6_KeyPress);
                 fold.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
                 fold.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-                // The remove button is named by its loop index, which ibtn_Click parses back into
-                // an offset from the end of the panel.
+                // The remove button is named by its loop index; ibtn_Click finds its pair by the
+                // box that holds the button.
                 fold.button1.Name = i.ToString();
                 fold.Tag = i;
                 fold.button1.Click += new EventHandler(ibtn_Click);
@@ -798,15 +798,15 @@ namespace Folder_Creation
 				{
 					if (lastmargin != margin)
 					{
-						// A smaller margin than before means moving back up. The path is cut just
-						// before segment number tier so the new folder joins at the right depth.
+						// A smaller margin than before means moving back up. The path keeps its
+						// first tier segments so the new folder joins at the right depth.
 						// Example: last2 "A/B/C", folder "D", tier 1: split gives [A,B,C,D];
-						// cutting before "B" leaves "A", and the new path is "A/D".
+						// keeping one segment leaves "A", and the new path is "A/D".
 						if (lastmargin > margin)
 						{
 							string str1 = last2 + "/" + folder;
 							string[] blockOfCode2 = str1.Split('/');
-							last2 = str1.Remove(str1.IndexOf(blockOfCode2[tier]) - 1);
+							last2 = string.Join("/", blockOfCode2, 0, tier);
 							
 							frag.InnerXml = "<department name=\"" + template + "\"><folder fname=\"" + last2 + "/" + folder + "\">" + template + "_" + last2 + "/" + folder + "</folder></department>";
 							childNode = xmlDoc.DocumentElement;
@@ -1005,7 +1005,7 @@ namespace Folder_Creation
 						{
 							string str1 = last4 + "/" + folder;
 							string[] blockOfCode2 = str1.Split('/');
-							last4 = str1.Remove(str1.IndexOf(blockOfCode2[tier]) - 1);
+							last4 = string.Join("/", blockOfCode2, 0, tier);
 							frag.InnerXml = "<department name=\"" + template + "\"><folder fname=\"" + last4 + "/" + folder + "\">" + template + "_" + last4 + "/" + folder + "</folder></department>";
 							childNode = xmlDoc.DocumentElement;
 							childNode.InsertAfter(frag, childNode.LastChild);
@@ -1631,9 +1631,9 @@ namespace Folder_Creation
 						else if (t > j && t != 0)
 						{
 							tiers = (t - 3) / 20;
-							// i is declared outside the loop and never reset, so tiers already
-							// popped by earlier rows are not popped again.
-							for (; i < tiers; i++)
+							// Pops from the previous row's tier back to this row's parent, so one
+							// segment fewer is popped for each tier this row sits below the first.
+							for (i = Math.Max(0, (j - 3) / 20 - 1); i < tiers; i++)
 							{
 								qq = qq.Remove(qq.LastIndexOf("/"));
 							}
@@ -1949,7 +1949,7 @@ namespace Folder_Creation
 									// Drops the previous sibling's segment before appending this
 									// one. Example: "P_A\P_B" with qqqq "P_B" becomes "P_A\", then
 									// "P_A\P_C".
-									foldernamemargin = foldernamemargin.Remove(foldernamemargin.IndexOf(qqqq));
+									foldernamemargin = foldernamemargin.Remove(foldernamemargin.LastIndexOf(qqqq));
 									qqqq = prefix + ((Control)((editablecheck)child).textBox6).Text.Replace("      ", "");
 									foldernamemargin = foldernamemargin + qqqq;
 									System.IO.Directory.CreateDirectory(directory + "\\" + foldernamemargin + "\\");
@@ -1967,7 +1967,7 @@ namespace Folder_Creation
 								// Example: "A\B\C" at tier 1 splits to [A,B,C]; cutting before "B"
 								// leaves "A", and the row is created at "A\<name>".
 								string[] bl = foldernamemargin.Split('\\');
-								int charloc = foldernamemargin.IndexOf(bl[tier]);
+								int charloc = string.Join("\\", bl, 0, tier).Length + 1;
 								string path = foldernamemargin.Remove(charloc - 1);
 								qqqq = prefix + ((Control)((editablecheck)child).textBox6).Text.Replace("      ", "");
 								foldernamemargin = path + "\\" + qqqq;
@@ -2011,13 +2011,13 @@ namespace Folder_Creation
 		}
 
 		/// <summary>
-		/// The button name is the pair's creation index; the pair is removed counting i from the
-		/// end of the panel, and two RemoveAt calls take out both the box and its label.
+		/// The pair is removed counting i from the end of the panel to the box that holds the
+		/// button, and two RemoveAt calls take out both the box and its label.
 		/// </summary>
 		private void ibtn_Click(object sender, EventArgs e)
 		{
 			Button btn = (Button)sender;
-			i = Convert.ToInt32(btn.Name);
+			i = flowLayoutPanel1.Controls.Count - 1 - flowLayoutPanel1.Controls.GetChildIndex(btn.Parent);
 			for (int k = 0; k < 2; k++)
 			{
 				flowLayoutPanel1.Controls.RemoveAt(flowLayoutPanel1.Controls.Count - 1 - i);

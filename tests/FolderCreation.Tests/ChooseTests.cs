@@ -28,6 +28,13 @@ namespace FolderCreation.Tests
             Assert.Equal(new[] { "A@3" }, Rows(main));
             main.cboChooseSubcategory.SelectedItem = "Bare";
             Assert.NotNull(Open<subcategory_error>());
+
+            // A template whose name holds an underscore.
+            Write("Home.xml", "<XmlDS><deptable><departmentname>My_Docs</departmentname></deptable></XmlDS>");
+            Write("HomeFolderstructure.xml", "<XmlDS><department name=\"My_Docs\"><folder fname=\"Bills\">My_Docs_Bills</folder></department></XmlDS>");
+            main.RefreshComboBoxes();
+            categories.SelectedItem = "Home";
+            Assert.Equal(new[] { "Bills@3" }, Rows(main));
         }
     }
 }

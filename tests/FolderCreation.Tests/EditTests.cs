@@ -65,13 +65,14 @@ namespace FolderCreation.Tests
         [Fact]
         public void QuickAddSub_ListsParentsWithPathsAndPutsTheRowRightAfterItsParent()
         {
-            Form2 main = StartOffice();
+            Category("Office", new[] { "Docs" }, "A", "A/B", "A/B/C", "A/D", "A/D/F", "A/G", "E");
+            Form2 main = Start();
 
-            string[] shown = QuickAddSub(main, "-D", "F");
+            string[] shown = QuickAddSub(main, "-G", "H");
 
-            Assert.Equal(new[] { "A|0|A", "-B|3|A/B", "-C|6|A/B/C", "-D|3|A/D", "E|0|E" }, shown);
-            Assert.Equal(new[] { "A@3", "B@23", "C@43", "D@23", "F@43", "E@3" }, Rows(main));
-            Assert.Equal("A/D", Row(main, "F").Name);
+            Assert.Equal(new[] { "A|0|A", "-B|3|A/B", "-C|6|A/B/C", "-D|3|A/D", "-F|6|A/D/F", "-G|3|A/G", "E|0|E" }, shown);
+            Assert.Equal(new[] { "A@3", "B@23", "C@43", "D@23", "F@43", "G@23", "H@43", "E@3" }, Rows(main));
+            Assert.Equal("A/G", Row(main, "H").Name);
         }
 
         [Fact]

@@ -42,7 +42,8 @@ namespace FolderCreation.Tests
         [Fact]
         public void Save_WithTheRestoreCopyWritesBothFilesAndRecordsTheTemplate()
         {
-            Category("Office", new[] { "Docs" }, "A", "A/B", "E");
+            // "ABC/D" follows a deeper row, and its parent's name repeats inside "ABC".
+            Category("Office", new[] { "Docs" }, "ABC", "ABC/C", "ABC/C/X", "ABC/D", "E");
             Form2 main = Start();
             QuickAdd(main, "New");
 
@@ -51,8 +52,11 @@ namespace FolderCreation.Tests
 
             Assert.Equal("Would you like to save it to your restore file?", Messages.First());
             foreach (string file in new[] { "OfficeFolderstructure.xml", "OfficeFolderstructure_restore.xml" })
+            {
                 Assert.Contains("<folder fname=\"New\">Docs_New</folder>", Read(file));
-            Assert.Contains("<folder fname=\"A/B\">Docs_A/B</folder>", Read("OfficeFolderstructure_restore.xml"));
+                Assert.Contains("<folder fname=\"ABC/D\">Docs_ABC/D</folder>", Read(file));
+            }
+            Assert.Contains("<folder fname=\"ABC/C/X\">Docs_ABC/C/X</folder>", Read("OfficeFolderstructure_restore.xml"));
             Assert.Contains("<departmentname>Docs</departmentname>", Read("Office_restore.xml"));
             Assert.Equal("Saved successfully to Office -> Docs and to your default structure.", Open<success>().successlabel.Text);
         }
@@ -94,6 +98,15 @@ namespace FolderCreation.Tests
             box.button1.PerformClick();
             Assert.Empty(main.flowLayoutPanel1.Controls);
             Assert.Equal("STRUCTURE Folder Generator - " + target, main.Text);
+
+            // Each box's button removes that box and its label, wherever it stands.
+            Folders first = AddSubDirectory(main, "One");
+            AddSubDirectory(main, "Two");
+            AddSubDirectory(main, "Three");
+            first.button1.PerformClick();
+            Assert.Equal(new[] { "Two", "Three" }, main.flowLayoutPanel1.Controls.OfType<Folders>().Select(f => f.textBox6.Text));
+            Assert.Equal(2, main.flowLayoutPanel1.Controls.OfType<Label>().Count());
+            Assert.Equal("STRUCTURE Folder Generator - " + target + "\\Two\\Three", main.Text);
         }
 
         [Fact]
@@ -132,6 +145,19 @@ namespace FolderCreation.Tests
             Assert.True(Made("P_A/P_D/P_F") && Made("P_E"));
             Assert.False(Made("P_A/P_B"));
             Assert.Empty(Directory.GetDirectories(target, "*C", SearchOption.AllDirectories));
+        }
+
+        [Fact]
+        public void Create_PutsEachRowUnderItsParentWhenANameRepeatsInsideAnEarlierOne()
+        {
+            Category("Office", new[] { "Docs" }, "ABC", "ABC/B", "ABC/C", "ABC/C/X", "ABC/D");
+            Form2 main = Start();
+            ChooseMainFolder(main);
+
+            Click(main, "btnCreateFolders");
+
+            Assert.True(Made("ABC/B") && Made("ABC/C/X") && Made("ABC/D"));
+            Assert.Equal(new[] { "ABC" }, Directory.GetDirectories(target).Select(Path.GetFileName));
         }
 
         [Fact]
