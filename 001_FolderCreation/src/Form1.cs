@@ -175,8 +175,8 @@ namespace Folder_Creation
 
         /// <summary>
         /// Uses the form-level i as its counter, and it is also incremented at the end of each
-        /// pass. With amount 1 the row is named "0", so its remove button always takes off the last
-        /// three controls.
+        /// pass. With amount 1 the row is named "0"; its remove button finds its row by the
+        /// Folders control that holds it.
         /// </summary>
         public void createSub(int amount)
         {
@@ -229,12 +229,13 @@ namespace Folder_Creation
         /// <summary>
         /// Each Sub-Folder row is three controls: a label, the Folders control and a button.
         /// Because every removal shifts the later ones down, the three removals take out a
-        /// contiguous block ending i places from the end.
+        /// contiguous block ending i places from the end, where i counts the controls after the
+        /// clicked row.
         /// </summary>
         private void ibtn_Click(object sender, EventArgs e)
         {
             Button btn = (Button)sender;
-            i = Convert.ToInt32(btn.Name);
+            i = flowLayoutPanel1.Controls.Count - 2 - flowLayoutPanel1.Controls.GetChildIndex(btn.Parent);
             
             for (int l = 0; l < 3; l++)
             {
@@ -281,11 +282,14 @@ namespace Folder_Creation
                             Directory.CreateDirectory(directory + "\\" + mainfoldercut + sub2ed + "\\");
                         }
 
-                        // Deeper ticks keep extending sub2ed, so each one nests under the previous
-                        // tick. With A(3), B(20), C(40) ticked in that order, this creates A, A\B
-                        // and A\B\C. A later D(20) resets the chain and gives A\D.
+                        // Deeper ticks extend sub2ed, first cut back to the tick's parent level
+                        // (Margin.Left / 20 segments). With A(3), B(20), C(40), D(40) ticked in
+                        // that order, this creates A, A\B, A\B\C and A\B\D. A later E(20) resets
+                        // the chain and gives A\E.
                         if (mycontrol.Margin.Left > 20)
                         {
+                            string[] levels = sub2ed.Split('\\');
+                            sub2ed = string.Join("\\", levels, 0, Math.Min(levels.Length, mycontrol.Margin.Left / 20));
                             sub2 = "\\" + ((CheckBox)mycontrol).Text.Replace("      ", "");
                             Directory.CreateDirectory(directory + "\\" + mainfoldercut + sub2ed + sub2 + "\\");
                             sub2ed = sub2ed + sub2;
@@ -335,6 +339,9 @@ namespace Folder_Creation
 
         public void ShowFolders(string div)
         {
+            // The old boxes are disposed, so their window handles do not pile up.
+            while (flowLayoutPanel2.Controls.Count > 0)
+                flowLayoutPanel2.Controls[0].Dispose();
             flowLayoutPanel2.Controls.Clear();
             string combtext = ((RadComboBoxItem)radComboBox2.SelectedItem).Text + "Folderstructure.xml";
             XmlDocument xmldoc = new XmlDocument();
@@ -666,6 +673,8 @@ namespace Folder_Creation
                 {
                     if (result.Length == 0)
                     {
+                        // A new dialog each time: a closed one is disposed.
+                        error err = new error();
                         err.Show();
                         err.errorlabel.Text = "Please specify the Name for Folder you would like to add.";
                     }
@@ -827,7 +836,9 @@ namespace Folder_Creation
         {
             string text = ((RadComboBoxItem)radComboBox2.SelectedItem).Text;
             string text1 = ((RadComboBoxItem)radComboBox1.SelectedItem).Text;
-            foreach (Control mycontrol in flowLayoutPanel2.Controls)
+            // A copy of the panel's list: the first deletion rebuilds the panel with fresh,
+            // unticked boxes, and every box ticked before it still has to be deleted.
+            foreach (Control mycontrol in new System.Collections.ArrayList(flowLayoutPanel2.Controls))
             {
                 
                 if (mycontrol is CheckBox)
@@ -840,13 +851,13 @@ namespace Folder_Creation
                         if (((CheckBox)mycontrol).Name.Contains("cb_2") == true)
                         {
                             string text3 = "";
-                            // The text after ':' is the full entry from the preset file, and the
-                            // text after its first '_' drops the category prefix. Example:
+                            // The text after ':' is the full entry from the preset file, and
+                            // dropping the subcategory name and its '_' leaves the path. Example:
                             // "cb_23:Sales_Reports/2020" gives txt "Sales_Reports/2020", then txt4
                             // "Reports/2020". Splitting on '/' and rejoining gives the same string
                             // back.
                             string txt = ((CheckBox)mycontrol).Name.Substring(((CheckBox)mycontrol).Name.IndexOf(":") + 1);
-                            string txt4 = txt.Substring(txt.IndexOf("_") + 1);
+                            string txt4 = txt.Substring(text1.Length + 1);
                             string[] split3 = txt4.Split(new Char[] { '/' });
                             int counter = 0;
                             foreach (string s3 in split3)
@@ -870,7 +881,7 @@ namespace Folder_Creation
                         }
                         else
                         {
-                            flowLayoutPanel2.Controls.RemoveAt(flowLayoutPanel2.Controls.GetChildIndex(mycontrol));
+                            flowLayoutPanel2.Controls.Remove(mycontrol);
                         }
                     }
                 }
