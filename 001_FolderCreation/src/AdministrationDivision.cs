@@ -24,10 +24,10 @@ namespace Folder_Creation
         {
             _parent = parent;
             InitializeComponent();
-            // Centres on whichever form is active, not on the parent; Form.ActiveForm is null when
-            // the application has no focus, and this line then throws.
-            this.Left = Form.ActiveForm.Left + (Form.ActiveForm.Width - this.Width) / 2;
-            this.Top = Form.ActiveForm.Top + (Form.ActiveForm.Height - this.Height) / 2;
+            // Centres on the main window that opened it, which is there even when no form is
+            // active.
+            this.Left = _parent.Left + (_parent.Width - this.Width) / 2;
+            this.Top = _parent.Top + (_parent.Height - this.Height) / 2;
             this.Size = new Size(396, 417);
             // The theme is loaded from an embedded resource every time this dialog is built; the
             // resource name must match the embedded file's namespace path.

@@ -26,8 +26,8 @@ namespace Folder_Creation
         {
             _parent = parent;
             InitializeComponent();
-            this.Left = ActiveForm.Left + (ActiveForm.Width - this.Width) / 2;
-            this.Top = ActiveForm.Top + (ActiveForm.Height - this.Height) / 2;
+            this.Left = _parent.Left + (_parent.Width - this.Width) / 2;
+            this.Top = _parent.Top + (_parent.Height - this.Height) / 2;
             this.Size = new System.Drawing.Size(412, 245);
         }
 

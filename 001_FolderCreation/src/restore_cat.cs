@@ -73,7 +73,8 @@ namespace Folder_Creation
             string title = "Restore Category";
             MessageBoxButtons buttons = MessageBoxButtons.YesNo;
             DialogResult result = MessageBox.Show(this, message, title, buttons);
-            if (result == DialogResult.Yes)
+            // An empty preset folder leaves nothing selected, and then nothing is restored.
+            if (result == DialogResult.Yes && this.cboCategory.SelectedItem != null)
             {
                 // The category file is restored before its folder layout, and both use the same
                 // selected name.
@@ -110,13 +111,15 @@ namespace Folder_Creation
                     doc.Load(PControl);
                 }
 
-                // Copies "<name>_restore.xml" over "<name>.xml". Any other error is swallowed and
+                // Copies "<name>_restore.xml" over "<name>.xml". Any other error is reported and
                 // the live file may be left unchanged.
                 doc.Save(documentsFolder + "\\" + f + ".xml");
             }
-            catch(Exception)
+            catch(Exception ex)
             {
-            
+                error e1 = new error();
+                e1.Show();
+                e1.errorlabel.Text = "The category could not be restored: " + ex.Message;
             }
         }
 
@@ -146,9 +149,11 @@ namespace Folder_Creation
                 // Copies "<name>Folderstructure_restore.xml" over "<name>Folderstructure.xml".
                 doc.Save(documentsFolder + "\\" + file + "Folderstructure.xml");
             }
-            catch(Exception)
+            catch(Exception ex)
             {
-            
+                error e1 = new error();
+                e1.Show();
+                e1.errorlabel.Text = "The folders of the category could not be restored: " + ex.Message;
             }
         }
 

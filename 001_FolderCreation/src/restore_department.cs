@@ -69,7 +69,8 @@ namespace Folder_Creation
         private void radButton1_Click(object sender, EventArgs e)
         {
             DialogResult result = MessageBox.Show(this, "Are you sure to restore this subcategory?", "Restore Subcategory", MessageBoxButtons.YesNo);
-            if (result == DialogResult.Yes)
+            // With no category or template listed there is nothing to restore.
+            if (result == DialogResult.Yes && cboTemplate.SelectedItem != null)
             {
                 restoretemplate(((RadComboBoxItem)cboCategory.SelectedItem).Text, ((RadComboBoxItem)cboTemplate.SelectedItem).Text);
             }

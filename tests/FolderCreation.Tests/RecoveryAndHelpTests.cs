@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Folder_Creation;
 using Telerik.WinControls.UI;
@@ -58,6 +59,24 @@ namespace FolderCreation.Tests
             Assert.Contains("Docs_A/B", folders);
             Click(Open<recovery>(), "btnDone");
             Assert.Contains("Docs", Items(main.cboChooseSubcategory));
+        }
+
+        [Fact]
+        public void Restore_WithNothingToRestoreClosesTheDialog()
+        {
+            Form2 main = Start();
+            Click(main, "btnRecoveryCenter");
+
+            Click(Open<recovery>(), "btnRestoreCategory");
+            Answer("Yes");
+            Click(Open<restore_cat>(), "radButton1");
+            Assert.Null(Open<restore_cat>());
+
+            Click(Open<recovery>(), "btnRestoreSubcategory");
+            Answer("Yes");
+            Click(Open<restore_department>(), "radButton1");
+            Assert.Null(Open<restore_department>());
+            Assert.Empty(Directory.GetFiles(Preset));
         }
 
         [Fact]
