@@ -597,10 +597,8 @@ namespace Folder_Creation
                 bool exits = false;
                 for (int i = 0; i < nList.Count; i++)
                 {
-                    string beginning = "<departmentname>";
                     // The name is the element's text: "<departmentname>HR</departmentname>"
                     // gives "HR", and an escaped "A&amp;B" gives "A&B".
-                    string first = nList[i].OuterXml.Substring(beginning.Length);
                     string second = nList[i].InnerText;
                     // The comparison is exact and case-sensitive, so "hr" and "HR" count as
                     // different subcategories.
