@@ -275,7 +275,8 @@ namespace Folder_Creation
             }
             catch (Exception)
             {
-
+                // The caller learns that the folder was not recorded.
+                throw;
             }
         }
 
