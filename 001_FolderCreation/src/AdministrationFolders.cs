@@ -10,7 +10,7 @@ namespace Folder_Creation
     public class AdministrationFolders : Form
     {
         Form2 _parent;
-        private Telerik.WinControls.UI.RadButton radButton9;
+        private Telerik.WinControls.UI.RadButton btnClose;
         private FolderStructure folderStructure1;
         private System.ComponentModel.IContainer components = null;
 
@@ -29,7 +29,7 @@ namespace Folder_Creation
             this.Size = new Size(396, 417);
             this.folderStructure1.txtSubcategoryName.Select();
         }
-        private void vistaButton4_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             // Closing this dialog turns subcategory errors on before the lists are refreshed.
             _parent.show_subcat_error = true;
@@ -49,27 +49,27 @@ namespace Folder_Creation
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AdministrationFolders));
-            this.radButton9 = new Telerik.WinControls.UI.RadButton();
+            this.btnClose = new Telerik.WinControls.UI.RadButton();
             this.folderStructure1 = new FolderStructure();
-            ((System.ComponentModel.ISupportInitialize)(this.radButton9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnClose)).BeginInit();
             this.SuspendLayout();
             // 
-            // radButton9
+            // btnClose
             // 
-            this.radButton9.BackColor = Color.White;
-            this.radButton9.Cursor = Cursors.Hand;
-            this.radButton9.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
-            this.radButton9.Font = new Font("Arial", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.radButton9.ImageAlignment = ContentAlignment.MiddleLeft;
-            this.radButton9.Location = new Point(302, 363);
-            this.radButton9.Name = "radButton9";
-            this.radButton9.Size = new Size(78, 19);
-            this.radButton9.TabIndex = 27;
-            this.radButton9.Text = "Close";
-            this.radButton9.TextAlignment = ContentAlignment.MiddleCenter;
-            this.radButton9.TextImageRelation = TextImageRelation.Overlay;
-            this.radButton9.ThemeName = "ApplicationDefault";
-            this.radButton9.Click += new EventHandler(this.vistaButton4_Click);
+            this.btnClose.BackColor = Color.White;
+            this.btnClose.Cursor = Cursors.Hand;
+            this.btnClose.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
+            this.btnClose.Font = new Font("Arial", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.btnClose.ImageAlignment = ContentAlignment.MiddleLeft;
+            this.btnClose.Location = new Point(302, 363);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new Size(78, 19);
+            this.btnClose.TabIndex = 27;
+            this.btnClose.Text = "Close";
+            this.btnClose.TextAlignment = ContentAlignment.MiddleCenter;
+            this.btnClose.TextImageRelation = TextImageRelation.Overlay;
+            this.btnClose.ThemeName = "ApplicationDefault";
+            this.btnClose.Click += new EventHandler(this.btnClose_Click);
             // 
             // folderStructure1
             // 
@@ -87,7 +87,7 @@ namespace Folder_Creation
             this.ClientSize = new Size(390, 392);
             this.ControlBox = false;
             this.Controls.Add(this.folderStructure1);
-            this.Controls.Add(this.radButton9);
+            this.Controls.Add(this.btnClose);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.Icon = ((Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
@@ -95,7 +95,7 @@ namespace Folder_Creation
             this.Name = "AdministrationFolders";
             this.StartPosition = FormStartPosition.Manual;
             this.Text = "Subcategory Admin";
-            ((System.ComponentModel.ISupportInitialize)(this.radButton9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnClose)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

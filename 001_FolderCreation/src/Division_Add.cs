@@ -207,7 +207,7 @@ namespace Folder_Creation
         /// A row's colour changes when it enters edit mode, and at that moment the focused row
         /// still shows its old name, which is saved in t for renaming or reverting.
         /// </summary>
-        private void txtCategoryName_BackColorChanged(object sender, EventArgs e)
+        private void txtListingCategory_BackColorChanged(object sender, EventArgs e)
         {
             t = oldgetcategory();
         }
@@ -338,7 +338,7 @@ namespace Folder_Creation
                             l.txtListingCategory.Text = fname;
                             l.txtListingCategory.KeyPress += new KeyPressEventHandler(this.txtListingCategory_KeyPress);
                             l.txtListingCategory.Leave += new System.EventHandler(this.txtListingCategory_TextLeave);
-                            l.txtListingCategory.BackColorChanged += new System.EventHandler(this.txtCategoryName_BackColorChanged);
+                            l.txtListingCategory.BackColorChanged += new System.EventHandler(this.txtListingCategory_BackColorChanged);
                             this.flowLayoutPanel1.Controls.Add(l);
                             l.Name = newY.ToString();
                             // Keeps rows in file order by putting each one at the position equal
@@ -578,7 +578,7 @@ namespace Folder_Creation
                 f.txtListingCategory.Text = folder;
                 f.txtListingCategory.KeyPress += new KeyPressEventHandler(this.txtListingCategory_KeyPress);
                 f.txtListingCategory.Leave += new System.EventHandler(this.txtListingCategory_TextLeave);
-                f.txtListingCategory.BackColorChanged += new System.EventHandler(this.txtCategoryName_BackColorChanged);
+                f.txtListingCategory.BackColorChanged += new System.EventHandler(this.txtListingCategory_BackColorChanged);
                 f.Name = hi.ToString();
                 this.flowLayoutPanel1.Controls.Add(f);
                 // Index 0 puts the newest category first.

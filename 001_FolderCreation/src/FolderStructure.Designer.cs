@@ -105,7 +105,7 @@ namespace Folder_Creation
             this.txtSubcategoryName.Name = "txtSubcategoryName";
             this.txtSubcategoryName.Size = new System.Drawing.Size(190, 20);
             this.txtSubcategoryName.TabIndex = 4;
-            this.txtSubcategoryName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.radTextBox1_KeyPress);
+            this.txtSubcategoryName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSubcategoryName_KeyPress);
             // 
             // btnAddSubcategory
             // 
@@ -118,7 +118,7 @@ namespace Folder_Creation
             this.btnAddSubcategory.TabIndex = 5;
             this.btnAddSubcategory.Text = "Add";
             this.btnAddSubcategory.ThemeName = "ApplicationDefault";
-            this.btnAddSubcategory.Click += new System.EventHandler(this.radButton1_Click);
+            this.btnAddSubcategory.Click += new System.EventHandler(this.btnAddSubcategory_Click);
             // 
             // lblEditSubcategories
             // 

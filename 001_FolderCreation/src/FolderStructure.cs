@@ -117,9 +117,9 @@ namespace Folder_Creation
                     newitem.btnListingDelete.Click += new EventHandler(btn_Click);
                     newitem.txtListingCategory.Name = sortedList[i].ToString();
                     newitem.txtListingCategory.Text = sortedList[i].ToString();
-                    newitem.txtListingCategory.KeyPress += textbox6_keypress;
-                    newitem.txtListingCategory.Leave += textBox6_TextLeave;
-                    newitem.txtListingCategory.BackColorChanged += new EventHandler(textBox6_BackColorChanged);
+                    newitem.txtListingCategory.KeyPress += txtListingCategory_KeyPress;
+                    newitem.txtListingCategory.Leave += txtListingCategory_TextLeave;
+                    newitem.txtListingCategory.BackColorChanged += new EventHandler(txtListingCategory_BackColorChanged);
 
                     flowLayoutPanel1.Controls.Add(newitem);
                     // The row name is the same index as the button prefix. btn_Click removes the
@@ -307,9 +307,9 @@ namespace Folder_Creation
                 newitem.txtListingCategory.Name = folder;
                 newitem.txtListingCategory.Text = folder;
 
-                newitem.txtListingCategory.Leave += textBox6_TextLeave;
-                newitem.txtListingCategory.KeyPress += textbox6_keypress;
-                newitem.txtListingCategory.BackColorChanged += new EventHandler(textBox6_BackColorChanged);
+                newitem.txtListingCategory.Leave += txtListingCategory_TextLeave;
+                newitem.txtListingCategory.KeyPress += txtListingCategory_KeyPress;
+                newitem.txtListingCategory.BackColorChanged += new EventHandler(txtListingCategory_BackColorChanged);
 
                 newitem.Name = index.ToString();
                 flowLayoutPanel1.Controls.Add(newitem);
@@ -532,7 +532,7 @@ namespace Folder_Creation
         #endregion
         #region addsubcategory
 
-        private void radButton1_Click(object sender, EventArgs e)
+        private void btnAddSubcategory_Click(object sender, EventArgs e)
         {
             // The double quote is tested twice and the backslash not at all, though the key
             // handler blocks the backslash as it is typed.
@@ -683,7 +683,7 @@ namespace Folder_Creation
 
 
 
-        private void textBox6_TextLeave(object sender, EventArgs e)
+        private void txtListingCategory_TextLeave(object sender, EventArgs e)
         {
 
             RadTextBox thetextbox = sender as RadTextBox;
@@ -735,7 +735,7 @@ namespace Folder_Creation
         }
 
 
-        private void textbox6_keypress(object sender, KeyPressEventArgs e)
+        private void txtListingCategory_KeyPress(object sender, KeyPressEventArgs e)
         {
 
             // These codes are the characters listed in the message below. Setting Handled drops
@@ -802,7 +802,7 @@ namespace Folder_Creation
         }
 
 
-        private void textBox6_BackColorChanged(object sender, EventArgs e)
+        private void txtListingCategory_BackColorChanged(object sender, EventArgs e)
         {
             // The old name is captured when a row changes color. That happens before the user
             // types, so it still holds the original text.
@@ -857,7 +857,7 @@ namespace Folder_Creation
         }
         #endregion
 
-        private void radTextBox1_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtSubcategoryName_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(34) || e.KeyChar == Convert.ToChar(39) || e.KeyChar == Convert.ToChar(42) ||
                 e.KeyChar == Convert.ToChar(58) || e.KeyChar == Convert.ToChar(63) || e.KeyChar == Convert.ToChar(60) ||

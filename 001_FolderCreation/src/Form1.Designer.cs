@@ -132,7 +132,7 @@ namespace Folder_Creation
             this.radButton8.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
             this.radButton8.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
             this.radButton8.ThemeName = "Fishs";
-            this.radButton8.Click += new System.EventHandler(this.button8_Click);
+            this.radButton8.Click += new System.EventHandler(this.radButton8_Click);
             // 
             // flowLayoutPanel1
             // 
@@ -194,7 +194,7 @@ namespace Folder_Creation
             this.radButton7.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.radButton7.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
             this.radButton7.ThemeName = "Fishs";
-            this.radButton7.Click += new System.EventHandler(this.button3_Click);
+            this.radButton7.Click += new System.EventHandler(this.radButton7_Click);
             // 
             // radButton9
             // 
@@ -211,7 +211,7 @@ namespace Folder_Creation
             this.radButton9.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.radButton9.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
             this.radButton9.ThemeName = "Fishs";
-            this.radButton9.Click += new System.EventHandler(this.button2_Click);
+            this.radButton9.Click += new System.EventHandler(this.radButton9_Click);
             // 
             // radButton5
             // 
@@ -286,7 +286,7 @@ namespace Folder_Creation
             this.radButton2.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.radButton2.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
             this.radButton2.ThemeName = "Fishs";
-            this.radButton2.Click += new System.EventHandler(this.button5_Click);
+            this.radButton2.Click += new System.EventHandler(this.radButton2_Click);
             // 
             // radButton3
             // 
@@ -303,7 +303,7 @@ namespace Folder_Creation
             this.radButton3.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
             this.radButton3.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
             this.radButton3.ThemeName = "Fishs";
-            this.radButton3.Click += new System.EventHandler(this.button4_Click);
+            this.radButton3.Click += new System.EventHandler(this.radButton3_Click);
             // 
             // radButton4
             // 
@@ -360,7 +360,7 @@ namespace Folder_Creation
             this.radButton1.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
             this.radButton1.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
             this.radButton1.ThemeName = "Fishs";
-            this.radButton1.Click += new System.EventHandler(this.button1_Click);
+            this.radButton1.Click += new System.EventHandler(this.radButton1_Click);
             // 
             // label1
             // 
@@ -421,7 +421,7 @@ namespace Folder_Creation
             this.radComboBox1.Size = new System.Drawing.Size(180, 19);
             this.radComboBox1.TabIndex = 19;
             this.radComboBox1.ThemeName = "Combo";
-            this.radComboBox1.DropDownOpened += new System.EventHandler(this.radComboBox1_DropDownOpened_1);
+            this.radComboBox1.DropDownOpened += new System.EventHandler(this.radComboBox1_DropDownOpened);
             this.radComboBox1.DropDownClosed += new Telerik.WinControls.UI.RadPopupClosedEventHandler(this.radComboBox1_DropDownClosed);
             // 
             // radComboBox2

@@ -123,7 +123,7 @@ namespace Folder_Creation
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void radButton1_Click(object sender, EventArgs e)
         {
             folderBrowserDialog1.ShowDialog();
             // Set after the dialog has closed, so it only affects the next time it opens.
@@ -132,7 +132,7 @@ namespace Folder_Creation
             // empty.
             label1.Text = folderBrowserDialog1.SelectedPath;
         }
-        private void button2_Click(object sender, EventArgs e)
+        private void radButton9_Click(object sender, EventArgs e)
         {
             // Casts every child to CheckBox, so the panel must hold only check boxes. ShowFolders
             // clears the designer-placed Save All button out of the panel.
@@ -142,7 +142,7 @@ namespace Folder_Creation
             }
         }
 
-        private void button8_Click(object sender, EventArgs e)
+        private void radButton8_Click(object sender, EventArgs e)
         {
             createSub(1);
         }
@@ -242,7 +242,7 @@ namespace Folder_Creation
                 flowLayoutPanel1.Controls.RemoveAt(flowLayoutPanel1.Controls.Count - 1 - i);
             }
         }
-        private void button4_Click(object sender, EventArgs e)
+        private void radButton3_Click(object sender, EventArgs e)
         {
             
         }
@@ -301,7 +301,7 @@ namespace Folder_Creation
            
         }
 
-        private void button5_Click(object sender, EventArgs e)
+        private void radButton2_Click(object sender, EventArgs e)
         {
             
         }
@@ -582,7 +582,7 @@ namespace Folder_Creation
             } while(addm.Contains("_kfish") == false);
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void radButton7_Click(object sender, EventArgs e)
         {
             foreach (Control mycontrol in flowLayoutPanel2.Controls)
             {
@@ -1037,7 +1037,7 @@ namespace Folder_Creation
             showHelp.Show();
         }
 
-        private void radComboBox1_DropDownOpened_1(object sender, EventArgs e)
+        private void radComboBox1_DropDownOpened(object sender, EventArgs e)
         {
             // Reopening refills the list, resets the selection to the first subcategory and
             // redraws its folders.

@@ -332,7 +332,7 @@ namespace Folder_Creation
 			this.btnSubcategoryAdmin.Size = new System.Drawing.Size(135, 23);
 			this.btnSubcategoryAdmin.TabIndex = 5;
 			this.btnSubcategoryAdmin.Text = "Template Administration";
-			this.btnSubcategoryAdmin.Click += new System.EventHandler(this.subcatbutton5_Click);
+			this.btnSubcategoryAdmin.Click += new System.EventHandler(this.btnSubcategoryAdmin_Click);
 			// 
 			// btnCategoryAdmin
 			// 
@@ -342,7 +342,7 @@ namespace Folder_Creation
 			this.btnCategoryAdmin.Size = new System.Drawing.Size(135, 23);
 			this.btnCategoryAdmin.TabIndex = 4;
 			this.btnCategoryAdmin.Text = "Category Administration";
-			this.btnCategoryAdmin.Click += new System.EventHandler(this.catbutton4_Click);
+			this.btnCategoryAdmin.Click += new System.EventHandler(this.btnCategoryAdmin_Click);
 			// 
 			// lblChooseCategory
 			// 
@@ -451,7 +451,7 @@ namespace Folder_Creation
 			this.btnHelp.Size = new System.Drawing.Size(175, 23);
 			this.btnHelp.TabIndex = 7;
 			this.btnHelp.Text = "Quick Help / Restore Templates";
-			this.btnHelp.Click += new System.EventHandler(this.helpradButton11_Click);
+			this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
 			// 
 			// btnOnlineHelp
 			// 
@@ -460,7 +460,7 @@ namespace Folder_Creation
 			this.btnOnlineHelp.Size = new System.Drawing.Size(117, 23);
 			this.btnOnlineHelp.TabIndex = 6;
 			this.btnOnlineHelp.Text = "Online Help";
-			this.btnOnlineHelp.Click += new System.EventHandler(this.radButton13_Click);
+			this.btnOnlineHelp.Click += new System.EventHandler(this.btnOnlineHelp_Click);
 			// 
 			// btnRecoveryCenter
 			// 
@@ -469,7 +469,7 @@ namespace Folder_Creation
 			this.btnRecoveryCenter.Size = new System.Drawing.Size(90, 23);
 			this.btnRecoveryCenter.TabIndex = 5;
 			this.btnRecoveryCenter.Text = "Recovery Center";
-			this.btnRecoveryCenter.Click += new System.EventHandler(this.radButton14_Click);
+			this.btnRecoveryCenter.Click += new System.EventHandler(this.btnRecoveryCenter_Click);
 			// 
 			// splitContainer5
 			// 
@@ -568,7 +568,7 @@ namespace Folder_Creation
 			this.btnAddSubDirectory.Size = new System.Drawing.Size(261, 23);
 			this.btnAddSubDirectory.TabIndex = 5;
 			this.btnAddSubDirectory.Text = "Add Sub-Directory";
-			this.btnAddSubDirectory.Click += new System.EventHandler(this.subdirbutton8_Click);
+			this.btnAddSubDirectory.Click += new System.EventHandler(this.btnAddSubDirectory_Click);
 			// 
 			// lblSubDirectories
 			// 
@@ -650,7 +650,7 @@ namespace Folder_Creation
 			this.btnSelectAll.Size = new System.Drawing.Size(88, 21);
 			this.btnSelectAll.TabIndex = 14;
 			this.btnSelectAll.Text = "Select All";
-			this.btnSelectAll.Click += new System.EventHandler(this.selectallbutton2_Click);
+			this.btnSelectAll.Click += new System.EventHandler(this.btnSelectAll_Click);
 			// 
 			// btnDeleteSelected
 			// 
@@ -668,7 +668,7 @@ namespace Folder_Creation
 			this.btnDeselectAll.Size = new System.Drawing.Size(208, 22);
 			this.btnDeselectAll.TabIndex = 12;
 			this.btnDeselectAll.Text = "Deselect All";
-			this.btnDeselectAll.Click += new System.EventHandler(this.deselectbutton3_Click);
+			this.btnDeselectAll.Click += new System.EventHandler(this.btnDeselectAll_Click);
 			// 
 			// label11
 			// 
@@ -865,7 +865,7 @@ namespace Folder_Creation
 			this.btnActivate.Size = new System.Drawing.Size(114, 22);
 			this.btnActivate.TabIndex = 11;
 			this.btnActivate.Text = "Enter License Key";
-			this.btnActivate.Click += new System.EventHandler(this.radButton15_Click);
+			this.btnActivate.Click += new System.EventHandler(this.btnActivate_Click);
 			// 
 			// btnPurchase
 			// 

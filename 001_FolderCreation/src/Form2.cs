@@ -1508,13 +1508,13 @@ namespace Folder_Creation
 			successpopup = true;
 		}
 
-		private void catbutton4_Click(object sender, EventArgs e)
+		private void btnCategoryAdmin_Click(object sender, EventArgs e)
 		{
 			AdministrationDivision ad = new AdministrationDivision(this);
 			ad.Show();
 		}
 
-		private void subcatbutton5_Click(object sender, EventArgs e)
+		private void btnSubcategoryAdmin_Click(object sender, EventArgs e)
 		{
 			AdministrationFolders af = new AdministrationFolders(this);
 			af.Show();
@@ -1541,7 +1541,7 @@ namespace Folder_Creation
 			}
 		}
 
-		private void selectallbutton2_Click(object sender, EventArgs e)
+		private void btnSelectAll_Click(object sender, EventArgs e)
 		{
 			foreach (Control child in flowLayoutPanel2.Controls)
 			{
@@ -1549,7 +1549,7 @@ namespace Folder_Creation
 			}
 		}
 
-		private void deselectbutton3_Click(object sender, EventArgs e)
+		private void btnDeselectAll_Click(object sender, EventArgs e)
 		{
 			foreach (Control child in flowLayoutPanel2.Controls)
 			{
@@ -1811,7 +1811,7 @@ namespace Folder_Creation
 			structure_main_dir = folderBrowserDialog1.SelectedPath;
 		}
 
-		private void subdirbutton8_Click(object sender, EventArgs e)
+		private void btnAddSubDirectory_Click(object sender, EventArgs e)
 		{
 			createSub(1);
 		}
@@ -2036,7 +2036,7 @@ namespace Folder_Creation
 			ieNav.Visible = true;
 		}
 
-		private void helpradButton11_Click(object sender, EventArgs e)
+		private void btnHelp_Click(object sender, EventArgs e)
 		{
 			webbrowser img = new webbrowser(false);
 			img.Show();
@@ -2310,7 +2310,7 @@ namespace Folder_Creation
 			f++;
 		}
 
-		private void radButton14_Click(object sender, EventArgs e)
+		private void btnRecoveryCenter_Click(object sender, EventArgs e)
 		{
 			recovery rec = new recovery(this);
 			rec.Show();
@@ -2353,12 +2353,12 @@ namespace Folder_Creation
 			p.Hide();
 		}
 
-		private void radButton13_Click(object sender, EventArgs e)
+		private void btnOnlineHelp_Click(object sender, EventArgs e)
 		{
 			System.Diagnostics.Process.Start("http://www.vendor.example/products/structure/");
 		}
 
-		private void radButton15_Click(object sender, EventArgs e)
+		private void btnActivate_Click(object sender, EventArgs e)
 		{
 			register register = new register(false,this);
 			register.Show();

@@ -31,20 +31,20 @@ namespace Folder_Creation
             this.Size = new System.Drawing.Size(412, 245);
         }
 
-        private void radButton3_Click(object sender, EventArgs e)
+        private void btnDone_Click(object sender, EventArgs e)
         {
             _parent.show_subcat_error = false;
             _parent.RefreshComboBoxes();
             this.Close(); 
         }
 
-        private void radButton1_Click(object sender, EventArgs e)
+        private void btnRestoreCategory_Click(object sender, EventArgs e)
         {
             restore_cat r = new restore_cat();
             r.Show();
         }
 
-        private void radButton2_Click(object sender, EventArgs e)
+        private void btnRestoreSubcategory_Click(object sender, EventArgs e)
         {
             restore_department r = new restore_department();
             r.Show(); 
@@ -94,7 +94,7 @@ namespace Folder_Creation
             this.btnDone.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnDone.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
             this.btnDone.ThemeName = "ApplicationDefault";
-            this.btnDone.Click += new System.EventHandler(this.radButton3_Click);
+            this.btnDone.Click += new System.EventHandler(this.btnDone_Click);
 
             ((Telerik.WinControls.Primitives.FillPrimitive)(this.btnDone.GetChildAt(0).GetChildAt(0))).BackColor4 = System.Drawing.Color.DarkSeaGreen;
             ((Telerik.WinControls.Primitives.FillPrimitive)(this.btnDone.GetChildAt(0).GetChildAt(0))).BackColor3 = System.Drawing.Color.DarkSeaGreen;
@@ -123,7 +123,7 @@ namespace Folder_Creation
             this.btnRestoreSubcategory.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnRestoreSubcategory.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
             this.btnRestoreSubcategory.ThemeName = "ApplicationDefault";
-            this.btnRestoreSubcategory.Click += new System.EventHandler(this.radButton2_Click);
+            this.btnRestoreSubcategory.Click += new System.EventHandler(this.btnRestoreSubcategory_Click);
 
             this.lblRestoreSubcategory_Text.Location = new System.Drawing.Point(7, 24);
             this.lblRestoreSubcategory_Text.Name = "lblRestoreSubcategory_Text";
@@ -174,7 +174,7 @@ namespace Folder_Creation
             this.btnRestoreCategory.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnRestoreCategory.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
             this.btnRestoreCategory.ThemeName = "ApplicationDefault";
-            this.btnRestoreCategory.Click += new System.EventHandler(this.radButton1_Click);
+            this.btnRestoreCategory.Click += new System.EventHandler(this.btnRestoreCategory_Click);
 
             this.lblRestoreCategory_Text.Location = new System.Drawing.Point(7, 24);
             this.lblRestoreCategory_Text.Name = "lblRestoreCategory_Text";

@@ -62,7 +62,7 @@ namespace Folder_Creation
                 this.cboCategory.SelectedItem = this.cboCategory.Items[0].Text;
         }
 
-        private void radButton2_Click_1(object sender, EventArgs e)
+        private void radButton2_Click(object sender, EventArgs e)
         {
             Close();
         }

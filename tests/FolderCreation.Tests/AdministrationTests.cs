@@ -154,7 +154,7 @@ namespace FolderCreation.Tests
             Rows(admin).Single(r => r.txtListingCategory.Text == "Bills").btnListingDelete.PerformClick();
             Assert.Equal(new[] { "Cash", "Docs", "mail" }, Rows(admin).Select(r => r.txtListingCategory.Text));
 
-            Click(Open<AdministrationFolders>(), "radButton9");
+            Click(Open<AdministrationFolders>(), "btnClose");
             Assert.Equal(new[] { "mail", "Docs", "Cash" }, Items(main.cboChooseSubcategory));
         }
 
