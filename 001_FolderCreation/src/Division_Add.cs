@@ -472,7 +472,7 @@ namespace Folder_Creation
                             // The document is in memory, so the old file goes before the copy is
                             // saved: where case is ignored, a new name that differs only in case
                             // names the same file.
-                            deletefile(file.ToString());
+                            deletefile(file);
                             xdoc.Save(directory + newname + fres);
                         }
                 }
@@ -491,7 +491,7 @@ namespace Folder_Creation
                             reader.Read();
                             xdoc.Load(reader);
                             reader.Close();
-                            deletefile(file.ToString());
+                            deletefile(file);
                             xdoc.Save(directory + newname + fo);
                         }
                 }
@@ -510,7 +510,7 @@ namespace Folder_Creation
                             reader.Read();
                             xdoc.Load(reader);
                             reader.Close();
-                            deletefile(file.ToString());
+                            deletefile(file);
                             xdoc.Save(directory + newname + fo2);
                         }
                 }
@@ -531,7 +531,7 @@ namespace Folder_Creation
                             reader.Read();
                             xdoc.Load(reader);
                             reader.Close();
-                            deletefile(file.ToString());
+                            deletefile(file);
                             xdoc.Save(directory + newname + ".xml");
                         }
                     }
@@ -658,7 +658,7 @@ namespace Folder_Creation
                     tempname = file.Substring(tempname.Length + 1);
                     if (tempname.ToLower() == testfile2.ToLower())
                     {
-                        deletefile(file.ToString());
+                        deletefile(file);
                     }
                 }
                 else if (file.ToLower().Contains("_restore"))
@@ -671,7 +671,7 @@ namespace Folder_Creation
                     tempname = file.Substring(tempname.Length + 1);
                     if (tempname.ToLower() == testfile.ToLower())
                     {
-                        deletefile(file.ToString());
+                        deletefile(file);
                     }
                 }
             }

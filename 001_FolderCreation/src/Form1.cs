@@ -794,7 +794,7 @@ namespace Folder_Creation
             bool test = false;
             for (int d = 0; d < flowLayoutPanel2.Controls.Count; d++)
             {
-                if (checc[d].ToString().Contains("false") == true)
+                if (checc[d].Contains("false") == true)
                 {
                     test = false;
                 }
@@ -822,7 +822,7 @@ namespace Folder_Creation
                 {
                     for (int d = 0; d <= checc.Length - 1; d++)
                     {
-                        if (checc[d].ToString().Contains("true") == true)
+                        if (checc[d].Contains("true") == true)
                         {
                             // Runs once for every ticked entry, and each run walks all ticked
                             // boxes.

@@ -1226,10 +1226,10 @@ namespace Folder_Creation
 			RadTextBox tb = sender as RadTextBox;
 			// Position is the parent row's Left; parent Name holds the row's parent path. Together
 			// they identify the folder when checking for a duplicate.
-			int position = ((Control)tb).Parent.Left;
-			string originalname = ((Control)tb).Parent.Name;
+			int position = tb.Parent.Left;
+			string originalname = tb.Parent.Name;
 
-			if (((Control)tb).BackColor == Color.FromArgb(242, 240, 228))
+			if (tb.BackColor == Color.FromArgb(242, 240, 228))
 			{
 				string displayer = "Are you sure you want to edit this folder?";
 				string caption = "Edit Folder Name";
@@ -1242,16 +1242,16 @@ namespace Folder_Creation
 
 				if (result == DialogResult.Yes)
 				{
-					if (((Control)tb).Text.Contains("\"")
-						|| ((Control)tb).Text.Contains("/")
-						|| ((Control)tb).Text.Contains(":")
-						|| ((Control)tb).Text.Contains("*")
-						|| ((Control)tb).Text.Contains("?")
-						|| ((Control)tb).Text.Contains("\"")
-						|| ((Control)tb).Text.Contains("<")
-						|| ((Control)tb).Text.Contains(">")
-						|| ((Control)tb).Text.Contains("|")
-						|| ((Control)tb).Text.Contains("'"))
+					if (tb.Text.Contains("\"")
+						|| tb.Text.Contains("/")
+						|| tb.Text.Contains(":")
+						|| tb.Text.Contains("*")
+						|| tb.Text.Contains("?")
+						|| tb.Text.Contains("\"")
+						|| tb.Text.Contains("<")
+						|| tb.Text.Contains(">")
+						|| tb.Text.Contains("|")
+						|| tb.Text.Contains("'"))
 					{
 						error editingerror = new error();
 						editingerror.Show();
@@ -1294,7 +1294,7 @@ namespace Folder_Creation
 						}
 						else
 						{
-							((Control)tb).Text = ti;
+							tb.Text = ti;
 							error errorform = new error();
 							errorform.errorlabel.Text = "Foldername already exists.";
 							errorform.Show();
@@ -1304,7 +1304,7 @@ namespace Folder_Creation
 				}
 				else
 				{
-					((Control)tb).Text = ti;
+					tb.Text = ti;
 				}
 				// changeback clears the highlight and makes every box read-only; it reloads the
 				// panel only when the last save reported success.
@@ -1317,8 +1317,8 @@ namespace Folder_Creation
 			bool breakloop = false;
 			//creates a sender that is of type textbox, that does not have .Text attribute
 			RadTextBox tb = sender as RadTextBox;
-			int position = ((Control)tb).Parent.Left;
-			string originalname = ((Control)tb).Parent.Name;
+			int position = tb.Parent.Left;
+			string originalname = tb.Parent.Name;
 
 			if (e.KeyChar == Convert.ToChar(13))
 			{
@@ -1338,18 +1338,18 @@ namespace Folder_Creation
 
 				if (result == DialogResult.Yes)
 				{
-					if (((Control)tb).Text.Contains("\"")
-						|| ((Control)tb).Text.Contains("/")
-						|| ((Control)tb).Text.Contains(":")
-						|| ((Control)tb).Text.Contains("*")
-						|| ((Control)tb).Text.Contains("?")
-						|| ((Control)tb).Text.Contains("\"")
-						|| ((Control)tb).Text.Contains("<")
-						|| ((Control)tb).Text.Contains(">")
-						|| ((Control)tb).Text.Contains("|")
-						|| ((Control)tb).Text.Contains("'"))
+					if (tb.Text.Contains("\"")
+						|| tb.Text.Contains("/")
+						|| tb.Text.Contains(":")
+						|| tb.Text.Contains("*")
+						|| tb.Text.Contains("?")
+						|| tb.Text.Contains("\"")
+						|| tb.Text.Contains("<")
+						|| tb.Text.Contains(">")
+						|| tb.Text.Contains("|")
+						|| tb.Text.Contains("'"))
 					{
-						((Control)tb).Text = ti;
+						tb.Text = ti;
 						error editingerror = new error();
 						editingerror.Show();
 						editingerror.errorlabel.Text = "A STRUCTURE folder name cannot contain any of the following characters: \\ / : * ? \" ' < > |";
@@ -1388,7 +1388,7 @@ namespace Folder_Creation
 						}
 						else
 						{
-							((Control)tb).Text = ti;
+							tb.Text = ti;
 							error errorform = new error();
 							errorform.errorlabel.Text = "Foldername already exists.";
 							errorform.Show();
@@ -1398,7 +1398,7 @@ namespace Folder_Creation
 				}
 				else
 				{
-					((Control)tb).Text = ti;
+					tb.Text = ti;
 				}
 				changeback();
 			}
@@ -1443,7 +1443,7 @@ namespace Folder_Creation
 		{
 			foreach (Control child in flowLayoutPanel2.Controls)
 			{
-				((Control)((editablecheck)child).textBox6).BackColor = Color.FromArgb(236, 233, 216);
+				((editablecheck)child).textBox6.BackColor = Color.FromArgb(236, 233, 216);
 				((editablecheck)child).textBox6.ReadOnly = true; 
 			}
 
@@ -1499,7 +1499,7 @@ namespace Folder_Creation
 				int q = 20;
 				// Tier from margin: (43 - 3) / 20 = 2.
 				int tier = (((editablecheck)child).Margin.Left - p) / q;
-				savetotemplate(category, subcategory, ((Control)((editablecheck)child).textBox6).Text, ((editablecheck)child).Margin.Left, tier);
+				savetotemplate(category, subcategory, ((editablecheck)child).textBox6.Text, ((editablecheck)child).Margin.Left, tier);
 			}
 
 			success success = new success(this,false);
@@ -1526,7 +1526,7 @@ namespace Folder_Creation
 		/// </summary>
 		private void cboChooseCategory_SelectedValueChanged(object sender, EventArgs e)
 		{
-			if ((RadComboBoxItem)cboChooseCategory.SelectedItem != null)
+			if (cboChooseCategory.SelectedItem != null)
 			{
 				ShowXMLFile(false, ((RadComboBoxItem)cboChooseCategory.SelectedItem).Text );
 				ShowFolders(((RadComboBoxItem)cboChooseSubcategory.SelectedItem).Text);
@@ -1535,7 +1535,7 @@ namespace Folder_Creation
 
 		private void cboChooseSubcategory_SelectedValueChanged(object sender, EventArgs e)
 		{
-			if ((RadComboBoxItem)cboChooseCategory.SelectedItem != null && (RadComboBoxItem)cboChooseSubcategory.SelectedItem != null)
+			if (cboChooseCategory.SelectedItem != null && cboChooseSubcategory.SelectedItem != null)
 			{
 				ShowFolders(((RadComboBoxItem)cboChooseSubcategory.SelectedItem).Text);
 			}
@@ -1748,7 +1748,7 @@ namespace Folder_Creation
 			{
 				if (child is editablecheck)
 				{
-					if (((Control)((editablecheck)child).textBox6).Text == checktext)
+					if (((editablecheck)child).textBox6.Text == checktext)
 					{
 						index = flowLayoutPanel2.Controls.GetChildIndex(child);
 						for (; index <= flowLayoutPanel2.Controls.Count - 1; index++)
@@ -1756,7 +1756,7 @@ namespace Folder_Creation
 							Control compare = flowLayoutPanel2.Controls[index];
 							if (compare is editablecheck)
 							{
-								if (((Control)((editablecheck)compare).textBox6).Text == t && ((editablecheck)compare).Margin.Left == (marg + 20) && ((editablecheck)compare).Name == parentstring)
+								if (((editablecheck)compare).textBox6.Text == t && ((editablecheck)compare).Margin.Left == (marg + 20) && ((editablecheck)compare).Name == parentstring)
 								{
 									dupe = true;
 								}
@@ -1926,7 +1926,7 @@ namespace Folder_Creation
 						if (hj == 3)
 						{
 							// Six consecutive spaces are stripped from names before use.
-							foldername = ((Control)((editablecheck)child).textBox6).Text.Replace("      ", "");
+							foldername = ((editablecheck)child).textBox6.Text.Replace("      ", "");
 							System.IO.Directory.CreateDirectory(directory + "\\" + prefix + foldername + "\\");
 							foldernamemargin = prefix + foldername;
 							newj = hj;
@@ -1950,7 +1950,7 @@ namespace Folder_Creation
 									// one. Example: "P_A\P_B" with qqqq "P_B" becomes "P_A\", then
 									// "P_A\P_C".
 									foldernamemargin = foldernamemargin.Remove(foldernamemargin.LastIndexOf(qqqq));
-									qqqq = prefix + ((Control)((editablecheck)child).textBox6).Text.Replace("      ", "");
+									qqqq = prefix + ((editablecheck)child).textBox6.Text.Replace("      ", "");
 									foldernamemargin = foldernamemargin + qqqq;
 									System.IO.Directory.CreateDirectory(directory + "\\" + foldernamemargin + "\\");
 								}
@@ -1969,7 +1969,7 @@ namespace Folder_Creation
 								string[] bl = foldernamemargin.Split('\\');
 								int charloc = string.Join("\\", bl, 0, tier).Length + 1;
 								string path = foldernamemargin.Remove(charloc - 1);
-								qqqq = prefix + ((Control)((editablecheck)child).textBox6).Text.Replace("      ", "");
+								qqqq = prefix + ((editablecheck)child).textBox6.Text.Replace("      ", "");
 								foldernamemargin = path + "\\" + qqqq;
 								System.IO.Directory.CreateDirectory(directory + "\\" + foldernamemargin + "\\");
 								j = 0;
@@ -1978,7 +1978,7 @@ namespace Folder_Creation
 							{
 								if (hj < j || j == 0)
 								{
-									qqqq = prefix + ((Control)((editablecheck)child).textBox6).Text.Replace("      ", "");
+									qqqq = prefix + ((editablecheck)child).textBox6.Text.Replace("      ", "");
 									foldernamemargin = foldernamemargin + "\\" + qqqq;
 									System.IO.Directory.CreateDirectory(directory + "\\" + foldernamemargin + "\\");
 								}
@@ -2076,7 +2076,7 @@ namespace Folder_Creation
 					RemoveFolders(category, subcategory, "Folderstructure_restore.xml");
 					foreach (Control child in flowLayoutPanel2.Controls)
 					{
-						string text = ((Control)((editablecheck)child).textBox6).Text;
+						string text = ((editablecheck)child).textBox6.Text;
 						int tpos = 3;
 						int tjump = 20;
 						int tier = (((editablecheck)child).Margin.Left - tpos) / tjump;
@@ -2090,7 +2090,7 @@ namespace Folder_Creation
 					RemoveFolders(category, subcategory, "Folderstructure.xml");
 					foreach (Control child in flowLayoutPanel2.Controls)
 					{
-						string text = ((Control)((editablecheck)child).textBox6).Text;
+						string text = ((editablecheck)child).textBox6.Text;
 						int tpos = 3;
 						int tjump = 20;
 						int tier = (((editablecheck)child).Margin.Left - tpos) / tjump;
@@ -2172,7 +2172,7 @@ namespace Folder_Creation
 									else
 									{
 										removenode(((RadComboBoxItem)cboChooseCategory.SelectedItem).Text, ((RadComboBoxItem)cboChooseSubcategory.SelectedItem).Text);
-										flowLayoutPanel2.Controls.Remove((editablecheck)child);
+										flowLayoutPanel2.Controls.Remove(child);
 									}
 								}
 							}
@@ -2250,7 +2250,7 @@ namespace Folder_Creation
 				{
 					if (((editablecheck)child).checkBox1.Checked == true)
 					{
-						flowLayoutPanel2.Controls.Remove((editablecheck)child);
+						flowLayoutPanel2.Controls.Remove(child);
 					}
 				}
 			}
@@ -2304,7 +2304,7 @@ namespace Folder_Creation
 					int p = 3;
 					int q = 20;
 					int tier = (((editablecheck)child).Margin.Left - p) / q;
-					savetotemplate(cat, subcat, ((Control)((editablecheck)child).textBox6).Text, ((editablecheck)child).Margin.Left, tier);
+					savetotemplate(cat, subcat, ((editablecheck)child).textBox6.Text, ((editablecheck)child).Margin.Left, tier);
 				}
 			}
 			f++;
