@@ -36,7 +36,7 @@ namespace Folder_Creation
                 getxmlfiles(searchpath);
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -311,7 +311,6 @@ namespace Folder_Creation
             int newY = 0;
             string file;
             string fname;
-            string dir;
             listings l;
             string[] f = System.IO.Directory.GetFiles(directory);
             for (int i = 0; i < f.Length; i++)
@@ -329,7 +328,6 @@ namespace Folder_Creation
                             // "C:\App\preset\Homes.xml" gives "Homes". Replace removes every
                             // ".xml" in the name, not only the one at the end.
                             fname = file.Substring((directory.Length + 1)).Replace(".xml", "");
-                            dir = directory;
                             l = new listings();
                             l.btnListingDelete.Name = newY.ToString() + ":" + fname;
                             l.Tag = newY;
@@ -362,13 +360,8 @@ namespace Folder_Creation
         /// </summary>
         private void createCategory(string categoryname)
         {
-            string searchpath = "";
-            string fname = "";
             string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
-            string s = buildpath + @"\preset\";
-            searchpath = s;
-            fname = categoryname;
-            string disk = searchpath + fname + "Folderstructure.xml";
+            string searchpath = buildpath + @"\preset\";
 
 
             XmlDocument templatexml = new XmlDocument();
@@ -380,10 +373,10 @@ namespace Folder_Creation
 
             templatexml.AppendChild(element1);
 
-            templatexml.Save(searchpath + fname + ".xml");
-            templatexml.Save(searchpath + fname + "_restore.xml");
-            templatexml.Save(searchpath + fname + "Folderstructure.xml");
-            templatexml.Save(searchpath + fname + "Folderstructure_restore.xml");
+            templatexml.Save(searchpath + categoryname + ".xml");
+            templatexml.Save(searchpath + categoryname + "_restore.xml");
+            templatexml.Save(searchpath + categoryname + "Folderstructure.xml");
+            templatexml.Save(searchpath + categoryname + "Folderstructure_restore.xml");
             // The new row is added straight to the panel instead of reloading the folder.
             refreshview(categoryname);
             txtCategoryName.Text = "";
@@ -431,7 +424,6 @@ namespace Folder_Creation
                 e1.errorlabel.Text = newname.Length == 0 ? "Name can not be blank" : "A category with the same name already exists.";
                 return false;
             }
-            string getfile = "";
             string comparefile = "";
             string tfile = "";
             string oldlistingname = "";
@@ -583,7 +575,6 @@ namespace Folder_Creation
                 this.flowLayoutPanel1.Controls.Add(f);
                 // Index 0 puts the newest category first.
                 flowLayoutPanel1.Controls.SetChildIndex(f, 0);
-                hi = hi++;
             }
             catch (Exception ex)
             {
@@ -640,9 +631,7 @@ namespace Folder_Creation
         {
             string testfile = "";
             string testfile2 = "";
-            string hold = "";
             string tempname = "";
-            string tempname2 = "";
             string file;
             string[] f = System.IO.Directory.GetFiles(dir);
             for (int i = 0; i < f.Length; i++)

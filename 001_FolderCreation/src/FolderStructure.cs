@@ -74,20 +74,18 @@ namespace Folder_Creation
         public void ShowXMLFile(string show, string filename)
         {
             int i = 0;
-            string m_dfsPath1;
             string ilFileString1 = "";
             // The preset folder sits beside the executable. The path is cut at the last separator,
             // so "C:\App\Tool.exe" gives "C:\App" and the presets are read from "C:\App\preset\".
             string exepath = Application.ExecutablePath.Substring(0,
                                                                Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset\\";
-            m_dfsPath1 = presetdir;
             string filepath = "";
             XmlTextReader reader = null;
             // The category file is taken from the combo box selection, not from the filename
             // parameter. With no selection, this cast throws before any file is opened.
             ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
-            filepath = m_dfsPath1 + ilFileString1 + ".xml";
+            filepath = presetdir + ilFileString1 + ".xml";
             ArrayList sortedList = new ArrayList();
             try
             {
@@ -191,12 +189,10 @@ namespace Folder_Creation
         {
             try
             {
-                string m_dfsPath1;
                 string ilFileString1 = "";
                 string exepath = Application.ExecutablePath.Substring(0,
                                                                    Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string presetdir = exepath + "\\preset\\";
-                m_dfsPath1 = presetdir;
                 ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
 
                 // The panel is cleared before reloading, so switching categories does not stack
@@ -217,17 +213,15 @@ namespace Folder_Creation
         {
             try
             {
-                string m_dfsPath1;
                 string ilFileString1 = "";
                 string exepath = Application.ExecutablePath.Substring(0,
                                                                    Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string presetdir = exepath + "\\preset\\";
-                m_dfsPath1 = presetdir;
                 ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
                 // Folder entries for a category live in a separate file named after the category
                 // with "Folderstructure.xml" appended. For "Sales" that is
                 // "SalesFolderstructure.xml".
-                string filepath = m_dfsPath1 + ilFileString1 + "Folderstructure.xml";
+                string filepath = presetdir + ilFileString1 + "Folderstructure.xml";
 
                 XmlDocument xmld = new XmlDocument();
                 try
@@ -316,7 +310,6 @@ namespace Folder_Creation
                 // Moving the new row to child index 0 makes it appear first, ahead of the sorted
                 // list.
                 flowLayoutPanel1.Controls.SetChildIndex(newitem, 0);
-                index = index++;
             }
             catch (Exception e)
             {
@@ -329,14 +322,12 @@ namespace Folder_Creation
         #region delete nodes
         public void removeNode(string renode)
         {
-            string m_dfsPath1;
             string filepath;
             string exepath = Application.ExecutablePath.Substring(0,
                                                                Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset\\";
-            m_dfsPath1 = presetdir;
             string ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
-            filepath = m_dfsPath1 + ilFileString1 + ".xml";
+            filepath = presetdir + ilFileString1 + ".xml";
 
             var reader2 = new XmlTextReader(filepath);
             var doc2 = new XmlDocument();
@@ -362,14 +353,12 @@ namespace Folder_Creation
         //code to remove node from folderstructure file
         public void RemoveFolders(string division)
         {
-            string m_dfsPath1;
             string filepath;
             string exepath = Application.ExecutablePath.Substring(0,
                                                                Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset\\";
-            m_dfsPath1 = presetdir;
             string ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
-            filepath = m_dfsPath1 + ilFileString1 + "Folderstructure.xml";
+            filepath = presetdir + ilFileString1 + "Folderstructure.xml";
 
             var reader = new XmlTextReader(filepath);
             var doc = new XmlDocument();
@@ -451,14 +440,12 @@ namespace Folder_Creation
         /// </summary>
         public bool editNode(string olditem, string newitem)
         {
-            string m_dfsPath1;
             string filepath;
             string exepath = Application.ExecutablePath.Substring(0,
                                                                Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset\\";
-            m_dfsPath1 = presetdir;
             string ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
-            filepath = m_dfsPath1 + ilFileString1 + ".xml";
+            filepath = presetdir + ilFileString1 + ".xml";
 
             var reader = new XmlTextReader(filepath);
             var doc = new XmlDocument();
@@ -488,14 +475,12 @@ namespace Folder_Creation
         }
         public void editFolderNodes(string d, string newd)
         {
-            string m_dfsPath1;
             string filepath;
             string exepath = Application.ExecutablePath.Substring(0,
                                                                Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset\\";
-            m_dfsPath1 = presetdir;
             string ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
-            filepath = m_dfsPath1 + ilFileString1 + "Folderstructure.xml";
+            filepath = presetdir + ilFileString1 + "Folderstructure.xml";
 
             var reader = new XmlTextReader(filepath);
             var doc = new XmlDocument();
@@ -503,9 +488,7 @@ namespace Folder_Creation
             reader.Close();
 
             XmlNodeList list = doc.SelectNodes("/XmlDS/department[@name='" + d + "']");
-            String Division = d;
-            String new_Division = newd;
-            int length = Division.Length;
+            int length = d.Length;
             var newlist = new string[list.Count];
 
             XmlElement elem = doc.DocumentElement;

@@ -366,7 +366,6 @@ namespace Folder_Creation
                 // department element being written with the same opening-tag layout.
                 string mybat = xmlnode[s].OuterXml.Substring(18);
                 string catbat = mybat.Substring(0, mybat.IndexOf(">"));
-                string catbatmain = catbat.Replace("\\", "");
                 if (catbat.Replace("\"", "") == div)
                 {
                     test = true;
@@ -399,7 +398,6 @@ namespace Folder_Creation
                             }
                             else
                             {
-                                string f4 = xmlnode[s].ChildNodes[i].InnerText.Substring(xmlnode[s].ChildNodes[i].InnerText.IndexOf("/"));
                                 f3 = xmlnode[s].ChildNodes[i].InnerText.Substring((div.Length + 1));
                                 f1 = f3.Substring(0, f3.IndexOf("/"));
                                 CheckBox cb2 = new CheckBox();
@@ -457,23 +455,19 @@ namespace Folder_Creation
             XmlDocument xmldoc = new XmlDocument();
             xmldoc.XmlResolver = null;
             XmlNodeList xmlnode = xmldoc.GetElementsByTagName("department");
-            string f1 = "";
             string f2 = "";
             string currentfolder = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string path = currentfolder + "\\preset\\";
             xmldoc.Load(path + combtext);
             int count = 0;
-            bool test = false;
             string subs = "";
             for (int s = 0; s < xmlnode.Count; s++)
             {
 
                 string mybat = xmlnode[s].OuterXml.Substring(18);
                 string catbat = mybat.Substring(0, mybat.IndexOf(">"));
-                string catbatmain = catbat.Replace("\\", "");
                 if (catbat.Replace("\"", "") == div)
                 {
-                    test = true;
                     if (xmlnode[s].HasChildNodes == true)
                     {
                         for (int i = 0; i < xmlnode[s].ChildNodes.Count; i++)
@@ -663,7 +657,6 @@ namespace Folder_Creation
         private void radButton6_Click(object sender, EventArgs e)
         {
             string result = "";
-            string dropval = "";
             using (Quick_Add quickadd = new Quick_Add())
             {
                 result = quickadd.GetResult();
@@ -697,7 +690,6 @@ namespace Folder_Creation
             using (Quick_Add_Subfolder qads = new Quick_Add_Subfolder((label3.Text)))
             {
                 qads.cboFolder.Items.Clear();
-                int count = 0;
                 foreach (Control mycontrol in this.flowLayoutPanel2.Controls)
                 {
                     if (((CheckBox)mycontrol).Name.Contains("cb_2") == true)
@@ -716,7 +708,6 @@ namespace Folder_Creation
                         item.Text =text;
                         qads.cboFolder.Items.Add(item);
                     }
-                    count++;
                 }
                 if (qads.cboFolder.Items.Count > 0)
                 {
@@ -898,18 +889,14 @@ namespace Folder_Creation
             xmldoc.XmlResolver = null;
             XmlNodeList xmlnode = xmldoc.GetElementsByTagName("department");
             xmldoc.Load(fname);
-            bool test = false;
-            int[] subf = new int[xmlnode.Count];
             for (int s = 0; s < xmlnode.Count; s++)
             {
                  
                 string mybat = xmlnode[s].OuterXml.Substring(18);
                 string catbat = mybat.Substring(0, mybat.IndexOf(">"));
-                string catbatmain = catbat.Replace("\\", "");
                 
                 if (catbat.Replace("\"", "") == scat)
                 {
-                    test = true;
                     if (xmlnode[s].HasChildNodes == true)
                     {
                         for (int i = 0; i < xmlnode[s].ChildNodes.Count; i++)

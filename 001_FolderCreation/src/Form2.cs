@@ -18,10 +18,8 @@ namespace Folder_Creation
 		int f = 0, i = 0;
 		public bool show_subcat_error = false;
 		string ti = "";
-		string last1 = "";
 		string last2 = "";
 		string last4 = "";
-		string last5 = "";
 		int lastmargin = 0;
 		int lastmargin2 = 0;
 		public bool successpopup = false;
@@ -30,7 +28,6 @@ namespace Folder_Creation
 		category_help ch = new category_help();
 		prefix p = new prefix();
 		public string structure_main_dir = "";
-		int s = 0;
 
 		public Form2()
 		{
@@ -374,8 +371,6 @@ namespace Folder_Creation
 				// does the real selection.
 				XmlNodeList xnList = xmlDoc.GetElementsByTagName("department");
 
-				string check = "";
-
 				string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 				string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
@@ -483,7 +478,6 @@ namespace Folder_Creation
 			string mainfolder = "";
 			Regex re = new Regex("[/]");
 			MatchCollection mc = re.Matches(url, 0);
-			long counter1 = mc.Count;
 			bool addit = false;
 
 			editablecheck edit2 = new editablecheck();
@@ -706,15 +700,10 @@ namespace Folder_Creation
 		/// </summary>
 		private void savetotemplate(string cat, string template, string folder, int margin, int tier)
 		{
-			string test = "";
-			string Folder = "";
-
 			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
-			test = PresetDirectory;
-
-			string query = test + cat + "Folderstructure.xml";
+			string query = PresetDirectory + cat + "Folderstructure.xml";
 
 			XmlTextReader xmlTextReader = new XmlTextReader(query);
 			XmlDocument xmlDoc = new XmlDocument();
@@ -867,15 +856,10 @@ namespace Folder_Creation
 		public void RemoveFolders(string cat, string temp, string fn)
 		{
 
-			string test = "";
-			string Folder = "";
-			string test2 = "";
 			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
-			test = PresetDirectory;
-
-			Folder = test + cat + fn;
+			string Folder = PresetDirectory + cat + fn;
 			XmlTextReader xmlTextReader = new XmlTextReader(Folder);
 			XmlDocument xmlDoc = new XmlDocument();
 			xmlDoc.Load(xmlTextReader);
@@ -919,15 +903,10 @@ namespace Folder_Creation
 		/// </summary>
 		private void saveToDefault(string cat, string template, string folder, int margin, int tier)
 		{
-			string test = "";
-			string Folder = "";
-
 			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
-			test = PresetDirectory;
-
-			string query = test + cat + "Folderstructure_restore.xml";
+			string query = PresetDirectory + cat + "Folderstructure_restore.xml";
 			XmlTextReader xmlTextReader = new XmlTextReader(query);
 			XmlDocument xmlDoc = new XmlDocument();
 			xmlDoc.Load(xmlTextReader);
@@ -1068,15 +1047,10 @@ namespace Folder_Creation
 		{
 			try
 			{
-				string test = "";
-				string Folder = "";
-
 				string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 				string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
-				test = PresetDirectory;
-
-				string query = test + ca + "_restore.xml";
+				string query = PresetDirectory + ca + "_restore.xml";
 				XmlDocument xmlDoc = new XmlDocument();
 				
 				try
@@ -1140,14 +1114,10 @@ namespace Folder_Creation
 		public void RemoveFolders(string temp)
 		{
 
-			string test = "";
-			string Folder = "";
-			string test2 = "";
 			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
-			test = PresetDirectory;
-			Folder = test + temp + "Folderstructure.xml";
+			string Folder = PresetDirectory + temp + "Folderstructure.xml";
 			XmlTextReader xmlTextReader = new XmlTextReader(Folder);
 			XmlDocument xmlDoc = new XmlDocument();
 			xmlDoc.Load(xmlTextReader);
@@ -1459,14 +1429,10 @@ namespace Folder_Creation
 		/// </summary>
 		public void editNode(string olditem, string newitem, string category, string subcategory)
 		{
-			string test = "";
-			string Folder = "";
-			string test2 = "";
 			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
-			test = PresetDirectory;
-			Folder = test + category + "Folderstructure.xml";
+			string Folder = PresetDirectory + category + "Folderstructure.xml";
 
 			XmlTextReader xmlTextReader = new XmlTextReader(Folder);
 			XmlDocument xmlDoc = new XmlDocument();
@@ -1598,7 +1564,6 @@ namespace Folder_Creation
 		/// </summary>
 		private void btnQuickAddSub_Click(object sender, EventArgs e)
 		{
-			int p = 1;
 			string parentstring = "";
 			string checktext = "";
 			int j = 0;
@@ -1664,7 +1629,6 @@ namespace Folder_Creation
 							item.Value = qq;
 						}
 						t = j;
-						p++;
 						qas.cboFolder.Items.Add(item);
 					}
 				}
@@ -1697,11 +1661,10 @@ namespace Folder_Creation
 						j = qas.getdropmargin();
 						parentstring = qas.getitemvalue();
 
-						int x = j;
-						// Converts the dropdown indent back to a panel margin: x / 3 * 20 + 3.
+						// Converts the dropdown indent back to a panel margin: j / 3 * 20 + 3.
 						// Dropdown 0 gives 3 (top level) and 3 gives 23. The new row goes 20
 						// further in, at 23 or 43.
-						marg = x / 3 * 20 + 3;
+						marg = j / 3 * 20 + 3;
 
 						if (checktext.Contains("-"))
 						{
@@ -1887,17 +1850,13 @@ namespace Folder_Creation
 
 		public void createSubfolders(string directory)
 		{
-			string directorypath = directory;
 			string foldername = "";
 			string foldernamemargin = "";
-			string jj = "";
 			string qqqq = "";
 			string prefix = "";
 			int j = 0;
-			bool noneselected = false;
 			int tier = 0;
 			int newj = 0;
-			int rr = 0;
 
 			// The prefix applies only when the template-name box is non-empty and the check box is
 			// ticked, and then every created segment gets "<name>_".
@@ -1957,7 +1916,6 @@ namespace Folder_Creation
 								else
 								{
 									// A skipped row leaves newj at the last folder made.
-									noneselected = true;
 									continue;
 								}
 							}
@@ -1985,7 +1943,6 @@ namespace Folder_Creation
 								else
 								{
 									// A skipped row leaves newj at the last folder made.
-									noneselected = true;
 									continue;
 								}
 							}
@@ -2003,7 +1960,7 @@ namespace Folder_Creation
 
 			// The success form always appears after the loop, whether or not any row was skipped.
 			success success = new success(this,false);
-			success.successlabel.Text = "Your selected folder structure has been created successfully at: " + directorypath;
+			success.successlabel.Text = "Your selected folder structure has been created successfully at: " + directory;
 			success.btnOpenMainDirectory.Visible = true;
 			success.btnOpenMainDirectory.Click += new System.EventHandler(this.btnOpenMainDirectory_Click);
 			success.TopMost = false;
@@ -2048,13 +2005,6 @@ namespace Folder_Creation
 		/// </summary>
 		private void btnSaveToTemplate_Click(object sender, EventArgs e)
 		{
-			string test = "";
-			string Folder = "";
-			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
-			string PresetDirectory = FolderDirectoryPath + @"\preset\";
-
-			test = PresetDirectory;
-
 			string displayer = "Would you like to save it to your restore file?";
 			string caption = "Default Structure";
 			string strdel = "";
@@ -2262,13 +2212,10 @@ namespace Folder_Creation
 		/// </summary>
 		private void removenode(string cat, string subcat)
 		{
-			string test = "";
-			string Folder = "";
 			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
-			test = PresetDirectory;
-			Folder = test + cat + "Folderstructure.xml";
+			string Folder = PresetDirectory + cat + "Folderstructure.xml";
 
 			XmlTextReader xmlTextReader = new XmlTextReader(Folder);
 			XmlDocument xmlDoc = new XmlDocument();

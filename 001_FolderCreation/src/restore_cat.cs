@@ -88,9 +88,7 @@ namespace Folder_Creation
         {
             try
             {
-                string documentsFolder = "";
-                documentsFolder = d;
-                string PControl = documentsFolder + "\\" + f + "_restore.xml";
+                string PControl = d + "\\" + f + "_restore.xml";
                 XmlDocument doc = new XmlDocument();
                 // Leaving the resolver null keeps the loader from fetching external DTDs or
                 // entities.
@@ -99,7 +97,7 @@ namespace Folder_Creation
                 {
                     doc.Load(PControl);
                 }
-                catch (FileNotFoundException e)
+                catch (FileNotFoundException)
                 {
                     // A missing backup is first created with an empty XmlDS root, so the live file
                     // is overwritten with an empty structure.
@@ -113,7 +111,7 @@ namespace Folder_Creation
 
                 // Copies "<name>_restore.xml" over "<name>.xml". Any other error is reported and
                 // the live file may be left unchanged.
-                doc.Save(documentsFolder + "\\" + f + ".xml");
+                doc.Save(d + "\\" + f + ".xml");
             }
             catch(Exception ex)
             {
@@ -127,16 +125,14 @@ namespace Folder_Creation
         {
             try
             {
-                string documentsFolder = "";
-                documentsFolder = d;
-                string PControl = documentsFolder + "\\" + file + "Folderstructure_restore.xml";
+                string PControl = d + "\\" + file + "Folderstructure_restore.xml";
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
                 try
                 {
                     doc.Load(PControl);
                 }
-                catch (FileNotFoundException e)
+                catch (FileNotFoundException)
                 {
                     XmlTextWriter myXmlTextWriter = new XmlTextWriter(PControl, System.Text.Encoding.UTF8);
                     myXmlTextWriter.Formatting = Formatting.Indented;
@@ -147,7 +143,7 @@ namespace Folder_Creation
                 }
 
                 // Copies "<name>Folderstructure_restore.xml" over "<name>Folderstructure.xml".
-                doc.Save(documentsFolder + "\\" + file + "Folderstructure.xml");
+                doc.Save(d + "\\" + file + "Folderstructure.xml");
             }
             catch(Exception ex)
             {
