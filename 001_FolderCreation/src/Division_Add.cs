@@ -17,9 +17,9 @@ namespace Folder_Creation
         private RadButton btnAddNewCategory;
         private Label lblCategoryName;
         private SplitContainer splitContainer1;
-        int fk = 0;
+        int index = 0;
         int added = 0;
-        string t = "";
+        string oldcategoryname = "";
         private System.ComponentModel.IContainer components = null;
         public Division_Add()
         {
@@ -31,7 +31,7 @@ namespace Folder_Creation
                 // the control just shows an empty list.
                 string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string searchpath = buildpath + @"\preset";
-                // Fills the list from the preset folder, and the fk counter starts at 0 for the
+                // Fills the list from the preset folder, and the index counter starts at 0 for the
                 // first listing.
                 getxmlfiles(searchpath);
 
@@ -53,15 +53,15 @@ namespace Folder_Creation
             listings l = new listings();
             // Everything before the first colon is the row index; Convert.ToInt32 throws if it is
             // not a whole number.
-            fk = Convert.ToInt32(btn.Name.Substring(0, btn.Name.IndexOf(":")));
+            index = Convert.ToInt32(btn.Name.Substring(0, btn.Name.IndexOf(":")));
             for (int t = 0; t < 1; t += 1)
             {
-                // Skips the digits of fk plus the colon; "3:Homes" gives "Homes". This relies on
+                // Skips the digits of index plus the colon; "3:Homes" gives "Homes". This relies on
                 // the index having been written without leading zeros.
-                string test = btn.Name.Substring(fk.ToString().Length + 1);
+                string category = btn.Name.Substring(index.ToString().Length + 1);
                 // The prompt counts the text nodes in the category's .xml file, so that file has
                 // to exist and be readable before anything is deleted.
-                string message = getmessage(test);
+                string message = getmessage(category);
                 string caption = "Delete Category";
                 MessageBoxButtons buttons = MessageBoxButtons.YesNo;
                 DialogResult result;
@@ -74,7 +74,7 @@ namespace Folder_Creation
 
                         // Rows are matched by Name, which getxmlfiles or refreshview set to the
                         // same number that is written before the colon.
-                        if (c.Name == fk.ToString())
+                        if (c.Name == index.ToString())
                         {
                             flowLayoutPanel1.Controls.RemoveAt(flowLayoutPanel1.Controls.GetChildIndex(c));
 
@@ -82,7 +82,7 @@ namespace Folder_Creation
                     }
                     // Only runs after the user says Yes; the row is removed from the panel first
                     // and the files afterwards.
-                    deletexmlfile(searchpath, test);
+                    deletexmlfile(searchpath, category);
                 }
             }
         }
@@ -119,14 +119,14 @@ namespace Folder_Creation
 
                         string buildpath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                         string searchpath = buildpath + @"\preset\";
-                        // t holds the name from before the edit and getcategory() gives the new
-                        // text; editcategory needs a directory that ends in a backslash, as built
-                        // on the line above. The delete button carries the name, so it follows a
-                        // rename; a refused name goes back to the old one.
-                        if (editcategory(t, getcategory(), searchpath))
+                        // oldcategoryname holds the name from before the edit and getcategory()
+                        // gives the new text; editcategory needs a directory that ends in a
+                        // backslash, as built on the line above. The delete button carries the
+                        // name, so it follows a rename; a refused name goes back to the old one.
+                        if (editcategory(oldcategoryname, getcategory(), searchpath))
                             ((listings)tb.Parent).btnListingDelete.Name = tb.Parent.Name + ":" + tb.Text;
                         else
-                            tb.Text = t;
+                            tb.Text = oldcategoryname;
                     }
 
 
@@ -134,7 +134,7 @@ namespace Folder_Creation
                 else
                 {
                     // On No, the box goes back to the name captured when editing began.
-                    tb.Text = t;
+                    tb.Text = oldcategoryname;
                 }
                 // Always ends edit mode for every row, whichever answer was given.
                 changeback();
@@ -187,10 +187,10 @@ namespace Folder_Creation
                         string searchpath = buildpath + @"\preset\";
                         // This rename path matches the Leave handler; keep both in step when
                         // changing the rules.
-                        if (editcategory(t, getcategory(), searchpath))
+                        if (editcategory(oldcategoryname, getcategory(), searchpath))
                             ((listings)tb.Parent).btnListingDelete.Name = tb.Parent.Name + ":" + tb.Text;
                         else
-                            tb.Text = t;
+                            tb.Text = oldcategoryname;
                     }
 
 
@@ -198,18 +198,18 @@ namespace Folder_Creation
                 }
                 else
                 {
-                    tb.Text = t;
+                    tb.Text = oldcategoryname;
                 }
                 changeback();
             }
         }
         /// <summary>
         /// A row's colour changes when it enters edit mode, and at that moment the focused row
-        /// still shows its old name, which is saved in t for renaming or reverting.
+        /// still shows its old name, which is saved in oldcategoryname for renaming or reverting.
         /// </summary>
         private void txtListingCategory_BackColorChanged(object sender, EventArgs e)
         {
-            t = oldgetcategory();
+            oldcategoryname = oldgetcategory();
         }
         /// <summary>
         /// Characters are checked before blankness, so a blank name only reaches the second check.
@@ -304,11 +304,11 @@ namespace Folder_Creation
         }
         /// <summary>
         /// Adds one row per main category file. Each row's Name, its Tag and the index part of its
-        /// delete button all use the running fk value: 0, 1, 2 and so on.
+        /// delete button all use the running index value: 0, 1, 2 and so on.
         /// </summary>
         public void getxmlfiles(string directory)
         {
-            int newY = 0;
+            int number = 0;
             string file;
             string fname;
             listings l;
@@ -323,14 +323,14 @@ namespace Folder_Creation
                     {
                         try
                         {
-                            newY = fk++;
+                            number = index++;
                             // Cuts off the directory and its separator, then removes ".xml";
                             // "C:\App\preset\Homes.xml" gives "Homes". Replace removes every
                             // ".xml" in the name, not only the one at the end.
                             fname = file.Substring((directory.Length + 1)).Replace(".xml", "");
                             l = new listings();
-                            l.btnListingDelete.Name = newY.ToString() + ":" + fname;
-                            l.Tag = newY;
+                            l.btnListingDelete.Name = number.ToString() + ":" + fname;
+                            l.Tag = number;
                             l.btnListingDelete.Click += new System.EventHandler(this.btn_Click);
                             l.txtListingCategory.Name = fname;
                             l.txtListingCategory.Text = fname;
@@ -338,10 +338,10 @@ namespace Folder_Creation
                             l.txtListingCategory.Leave += new System.EventHandler(this.txtListingCategory_TextLeave);
                             l.txtListingCategory.BackColorChanged += new System.EventHandler(this.txtListingCategory_BackColorChanged);
                             this.flowLayoutPanel1.Controls.Add(l);
-                            l.Name = newY.ToString();
+                            l.Name = number.ToString();
                             // Keeps rows in file order by putting each one at the position equal
                             // to its number.
-                            flowLayoutPanel1.Controls.SetChildIndex(l, newY);
+                            flowLayoutPanel1.Controls.SetChildIndex(l, number);
                         }
                         catch (Exception ex)
                         {
@@ -553,25 +553,25 @@ namespace Folder_Creation
         /// </summary>
         private void refreshview(string folder)
         {
-            int count = 0, hi = 0;
+            int count = 0, number = 0;
             foreach (Control c in flowLayoutPanel1.Controls)
             {
                 count = count + 1;
             }
-            hi = count * 1000 + added++;
+            number = count * 1000 + added++;
 
             try
             {
                 listings f = new listings();
-                f.btnListingDelete.Name = hi.ToString() + ":" + folder;
-                f.Tag = hi;
+                f.btnListingDelete.Name = number.ToString() + ":" + folder;
+                f.Tag = number;
                 f.btnListingDelete.Click += new System.EventHandler(this.btn_Click);
                 f.txtListingCategory.Name = folder;
                 f.txtListingCategory.Text = folder;
                 f.txtListingCategory.KeyPress += new KeyPressEventHandler(this.txtListingCategory_KeyPress);
                 f.txtListingCategory.Leave += new System.EventHandler(this.txtListingCategory_TextLeave);
                 f.txtListingCategory.BackColorChanged += new System.EventHandler(this.txtListingCategory_BackColorChanged);
-                f.Name = hi.ToString();
+                f.Name = number.ToString();
                 this.flowLayoutPanel1.Controls.Add(f);
                 // Index 0 puts the newest category first.
                 flowLayoutPanel1.Controls.SetChildIndex(f, 0);

@@ -74,7 +74,7 @@ namespace Folder_Creation
         public void ShowXMLFile(string show, string filename)
         {
             int i = 0;
-            string ilFileString1 = "";
+            string category = "";
             // The preset folder sits beside the executable. The path is cut at the last separator,
             // so "C:\App\Tool.exe" gives "C:\App" and the presets are read from "C:\App\preset\".
             string exepath = Application.ExecutablePath.Substring(0,
@@ -84,8 +84,8 @@ namespace Folder_Creation
             XmlTextReader reader = null;
             // The category file is taken from the combo box selection, not from the filename
             // parameter. With no selection, this cast throws before any file is opened.
-            ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
-            filepath = presetdir + ilFileString1 + ".xml";
+            category = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
+            filepath = presetdir + category + ".xml";
             ArrayList sortedList = new ArrayList();
             try
             {
@@ -146,7 +146,7 @@ namespace Folder_Creation
             string presetdir = exepath + "\\preset";
 
             const string caption = "Delete Sub-Category";
-            var result = MessageBoxButtons.YesNo;
+            var buttons = MessageBoxButtons.YesNo;
             var senderbutton = (RadButton) sender;
             var newitem = new listings();
             // The index is the text before the first colon. For "1000:Budget" it is 1000, and the
@@ -159,7 +159,7 @@ namespace Folder_Creation
                 // The confirmation text reports how many folder entries in the Folderstructure
                 // file start with this subcategory name.
                 string resultmessage = getmessage(subfilename);
-                DialogResult messageresult = MessageBox.Show(this, resultmessage, caption, result);
+                DialogResult messageresult = MessageBox.Show(this, resultmessage, caption, buttons);
                 if (messageresult == DialogResult.Yes)
                 {
                     IEnumerator enm2 = flowLayoutPanel1.Controls.GetEnumerator();
@@ -189,11 +189,11 @@ namespace Folder_Creation
         {
             try
             {
-                string ilFileString1 = "";
+                string category = "";
                 string exepath = Application.ExecutablePath.Substring(0,
                                                                    Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string presetdir = exepath + "\\preset\\";
-                ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
+                category = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
 
                 // The panel is cleared before reloading, so switching categories does not stack
                 // the rows of two files.
@@ -213,15 +213,15 @@ namespace Folder_Creation
         {
             try
             {
-                string ilFileString1 = "";
+                string category = "";
                 string exepath = Application.ExecutablePath.Substring(0,
                                                                    Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string presetdir = exepath + "\\preset\\";
-                ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
+                category = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
                 // Folder entries for a category live in a separate file named after the category
                 // with "Folderstructure.xml" appended. For "Sales" that is
                 // "SalesFolderstructure.xml".
-                string filepath = presetdir + ilFileString1 + "Folderstructure.xml";
+                string filepath = presetdir + category + "Folderstructure.xml";
 
                 XmlDocument xmld = new XmlDocument();
                 try
@@ -326,8 +326,8 @@ namespace Folder_Creation
             string exepath = Application.ExecutablePath.Substring(0,
                                                                Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset\\";
-            string ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
-            filepath = presetdir + ilFileString1 + ".xml";
+            string category = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
+            filepath = presetdir + category + ".xml";
 
             var reader2 = new XmlTextReader(filepath);
             var doc2 = new XmlDocument();
@@ -357,8 +357,8 @@ namespace Folder_Creation
             string exepath = Application.ExecutablePath.Substring(0,
                                                                Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset\\";
-            string ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
-            filepath = presetdir + ilFileString1 + "Folderstructure.xml";
+            string category = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
+            filepath = presetdir + category + "Folderstructure.xml";
 
             var reader = new XmlTextReader(filepath);
             var doc = new XmlDocument();
@@ -393,7 +393,7 @@ namespace Folder_Creation
         string getmessage(string filename)
         {
             XmlTextReader reader = null;
-            string ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text + "Folderstructure.xml";
+            string structurefile = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text + "Folderstructure.xml";
             string message = "";
             int numberoffolders = 0;
             string fixedMessage = "Currently you have ";
@@ -402,7 +402,7 @@ namespace Folder_Creation
                 string exepath = Application.ExecutablePath.Substring(0,
                                                                    Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 string presetdir = exepath + "\\preset\\";
-                string filepath = presetdir + ilFileString1;
+                string filepath = presetdir + structurefile;
                 reader = new XmlTextReader(filepath);
                 reader.WhitespaceHandling = WhitespaceHandling.None;
                 while (reader.Read())
@@ -444,8 +444,8 @@ namespace Folder_Creation
             string exepath = Application.ExecutablePath.Substring(0,
                                                                Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset\\";
-            string ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
-            filepath = presetdir + ilFileString1 + ".xml";
+            string category = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
+            filepath = presetdir + category + ".xml";
 
             var reader = new XmlTextReader(filepath);
             var doc = new XmlDocument();
@@ -479,8 +479,8 @@ namespace Folder_Creation
             string exepath = Application.ExecutablePath.Substring(0,
                                                                Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             string presetdir = exepath + "\\preset\\";
-            string ilFileString1 = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
-            filepath = presetdir + ilFileString1 + "Folderstructure.xml";
+            string category = ((RadComboBoxItem) cboSelectCategory.SelectedItem).Text;
+            filepath = presetdir + category + "Folderstructure.xml";
 
             var reader = new XmlTextReader(filepath);
             var doc = new XmlDocument();
@@ -578,7 +578,7 @@ namespace Folder_Creation
 
                 }
                 XmlNodeList nList = xmld.GetElementsByTagName("departmentname");
-                bool exits = false;
+                bool exists = false;
                 for (int i = 0; i < nList.Count; i++)
                 {
                     // The name is the element's text: "<departmentname>HR</departmentname>"
@@ -588,13 +588,13 @@ namespace Folder_Creation
                     // different subcategories.
                     if (second==subcat)
                     {
-                        exits = true;
+                        exists = true;
                     }
                     
                 }
                 // The file is written and the row is added only after the duplicate scan finds no
                 // match. The text box is cleared afterwards.
-                if (!exits)
+                if (!exists)
                 {
                     WriteXML(cat);
                     refreshview(txtSubcategoryName.Text);
@@ -676,8 +676,8 @@ namespace Folder_Creation
             {
                 const string message = "Are you sure to edit this subcategory?";
                 const string caption = "Edit Subcategory";
-                var result = MessageBoxButtons.YesNo;
-                DialogResult messageresult1 = MessageBox.Show(this, message, caption, result);
+                var buttons = MessageBoxButtons.YesNo;
+                DialogResult messageresult1 = MessageBox.Show(this, message, caption, buttons);
                 if (messageresult1 == DialogResult.Yes)
                 {
                     if (thetextbox.Text.Contains("\"") || thetextbox.Text.Contains("/") ||
@@ -747,8 +747,8 @@ namespace Folder_Creation
 
                 const string message = "Are you sure to edit this subcategory?";
                 const string caption = "Edit Subcategory";
-                var result = MessageBoxButtons.YesNo;
-                DialogResult messageresult1 = MessageBox.Show(this, message, caption, result);
+                var buttons = MessageBoxButtons.YesNo;
+                DialogResult messageresult1 = MessageBox.Show(this, message, caption, buttons);
                 if (messageresult1 == DialogResult.Yes)
                 {
                     if (thetextbox.Text.Contains("\"") || thetextbox.Text.Contains("/") ||

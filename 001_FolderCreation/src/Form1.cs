@@ -364,9 +364,9 @@ namespace Folder_Creation
                 // Drops a fixed 18-character prefix of the department element's markup and keeps
                 // the text up to the first '>'. The match against div therefore depends on every
                 // department element being written with the same opening-tag layout.
-                string mybat = xmlnode[s].OuterXml.Substring(18);
-                string catbat = mybat.Substring(0, mybat.IndexOf(">"));
-                if (catbat.Replace("\"", "") == div)
+                string markup = xmlnode[s].OuterXml.Substring(18);
+                string quotedname = markup.Substring(0, markup.IndexOf(">"));
+                if (quotedname.Replace("\"", "") == div)
                 {
                     test = true;
                     if (xmlnode[s].HasChildNodes == true)
@@ -464,9 +464,9 @@ namespace Folder_Creation
             for (int s = 0; s < xmlnode.Count; s++)
             {
 
-                string mybat = xmlnode[s].OuterXml.Substring(18);
-                string catbat = mybat.Substring(0, mybat.IndexOf(">"));
-                if (catbat.Replace("\"", "") == div)
+                string markup = xmlnode[s].OuterXml.Substring(18);
+                string quotedname = markup.Substring(0, markup.IndexOf(">"));
+                if (quotedname.Replace("\"", "") == div)
                 {
                     if (xmlnode[s].HasChildNodes == true)
                     {
@@ -758,7 +758,7 @@ namespace Folder_Creation
         {
             // One slot per panel control. "true_sub" marks ticked quick-added boxes, and it still
             // contains "true", so those boxes also count as ticked.
-            string[] checc = new string[getcount()];
+            string[] checkstates = new string[getcount()];
             int ind = 0;
             foreach (Control mycontrol in flowLayoutPanel2.Controls)
             {
@@ -766,17 +766,17 @@ namespace Folder_Creation
                 {
                     if (((CheckBox)mycontrol).Checked == false)
                     {
-                        checc[ind] = "false";
+                        checkstates[ind] = "false";
                     }
                     else
                     {
                         if (mycontrol.Name.Contains("sub") == true)
                         {
-                            checc[ind] = "true_sub";
+                            checkstates[ind] = "true_sub";
                         }
                         else
                         {
-                            checc[ind] = "true";
+                            checkstates[ind] = "true";
                         }
                     }
                 }
@@ -785,7 +785,7 @@ namespace Folder_Creation
             bool test = false;
             for (int d = 0; d < flowLayoutPanel2.Controls.Count; d++)
             {
-                if (checc[d].Contains("false") == true)
+                if (checkstates[d].Contains("false") == true)
                 {
                     test = false;
                 }
@@ -811,9 +811,9 @@ namespace Folder_Creation
                 result = MessageBox.Show(this, message, caption, buttons);
                 if (result == DialogResult.Yes)
                 {
-                    for (int d = 0; d <= checc.Length - 1; d++)
+                    for (int d = 0; d <= checkstates.Length - 1; d++)
                     {
-                        if (checc[d].Contains("true") == true)
+                        if (checkstates[d].Contains("true") == true)
                         {
                             // Runs once for every ticked entry, and each run walks all ticked
                             // boxes.
@@ -867,8 +867,8 @@ namespace Folder_Creation
                         }
                         else if(((CheckBox)mycontrol).Name.Contains("cb") == true)
                         {
-                            string main11 = ((CheckBox)mycontrol).Text.Replace("      ", ""); 
-                            findsubfolders(main11,text,text1); 
+                            string mainfolder = ((CheckBox)mycontrol).Text.Replace("      ", ""); 
+                            findsubfolders(mainfolder,text,text1); 
                         }
                         else
                         {
@@ -892,10 +892,10 @@ namespace Folder_Creation
             for (int s = 0; s < xmlnode.Count; s++)
             {
                  
-                string mybat = xmlnode[s].OuterXml.Substring(18);
-                string catbat = mybat.Substring(0, mybat.IndexOf(">"));
+                string markup = xmlnode[s].OuterXml.Substring(18);
+                string quotedname = markup.Substring(0, markup.IndexOf(">"));
                 
-                if (catbat.Replace("\"", "") == scat)
+                if (quotedname.Replace("\"", "") == scat)
                 {
                     if (xmlnode[s].HasChildNodes == true)
                     {

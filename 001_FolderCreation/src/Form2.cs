@@ -17,7 +17,7 @@ namespace Folder_Creation
 		private System.ComponentModel.IContainer components = null;
 		int f = 0, i = 0;
 		public bool show_subcat_error = false;
-		string ti = "";
+		string oldfoldername = "";
 		string last2 = "";
 		string last4 = "";
 		int lastmargin = 0;
@@ -385,7 +385,7 @@ namespace Folder_Creation
 				// createSubfolders depends on that order.
 				xexpr.AddSort("@fname", XmlSortOrder.Ascending, XmlCaseOrder.None, "", XmlDataType.Text);
 
-				string xxmlAttribute = "";
+				string folderpath = "";
 
 				XPathNodeIterator xIter = xnav.Select(xexpr);
 
@@ -410,14 +410,14 @@ namespace Folder_Creation
 								f = f + 1;
 								// Drops "<template>_" to leave the path. Example: div "Office",
 								// text "Office_Docs" gives "Docs".
-								xxmlAttribute = xIter.Current.InnerXml.Substring(div.Length + 1);
+								folderpath = xIter.Current.InnerXml.Substring(div.Length + 1);
 								editablecheck edit = new editablecheck();
 								edit.BackColor = Color.FromArgb(236, 233, 216);
 								edit.checkBox1.Name = "cb" + f + ":" + xIter.Current.InnerXml;
 								edit.checkBox1.ImageAlign = ContentAlignment.TopLeft;
 								edit.checkBox1.Width = 15;
-								edit.textBox6.Text = xxmlAttribute;
-								edit.textBox6.Name = xxmlAttribute;
+								edit.textBox6.Text = folderpath;
+								edit.textBox6.Name = folderpath;
 								edit.textBox6.KeyPress += new KeyPressEventHandler(textbox6_keypress);
 								edit.textBox6.Leave += new EventHandler(textBox6_Leave);
 								edit.textBox6.BackColorChanged += new EventHandler(textBox6_BackColorChanged);
@@ -622,29 +622,29 @@ namespace Folder_Creation
 		{
 			int i = 0;
 			editablecheck test = new editablecheck();
-			ArrayList filmsToMove = new ArrayList();
+			ArrayList rows = new ArrayList();
 			foreach (Control child in flowLayoutPanel2.Controls)
 			{
 				if (child is editablecheck)
 				{
-					filmsToMove.Add(((editablecheck)child).textBox6.Text + "/" + ((editablecheck)child).Margin.Left + "," + flowLayoutPanel2.Controls.GetChildIndex(child));
+					rows.Add(((editablecheck)child).textBox6.Text + "/" + ((editablecheck)child).Margin.Left + "," + flowLayoutPanel2.Controls.GetChildIndex(child));
 				}
 			}
 
 			flowLayoutPanel2.Controls.Clear();
-			filmsToMove.Sort();
+			rows.Sort();
 
-			for (i = 0; i < filmsToMove.Count; i++)
+			for (i = 0; i < rows.Count; i++)
 			{
 				editablecheck edit2 = new editablecheck();
 				edit2.BackColor = Color.FromArgb(236, 233, 216);
 				edit2.checkBox1.Name = "quickadd" + i;
 				edit2.checkBox1.Width = 15;
-				edit2.textBox6.Text = filmsToMove[i].ToString().Substring(0, filmsToMove[i].ToString().IndexOf("/"));
-				string test2 = filmsToMove[i].ToString().Substring(filmsToMove[i].ToString().IndexOf("/") + 1);
+				edit2.textBox6.Text = rows[i].ToString().Substring(0, rows[i].ToString().IndexOf("/"));
+				string test2 = rows[i].ToString().Substring(rows[i].ToString().IndexOf("/") + 1);
 				int margin = Convert.ToInt32(test2.Substring(0, test2.IndexOf(",")));
 				edit2.Margin = new System.Windows.Forms.Padding(margin, 0, 0, 0);
-				edit2.textBox6.Name = filmsToMove[i].ToString().Substring(0, filmsToMove[i].ToString().IndexOf("/"));
+				edit2.textBox6.Name = rows[i].ToString().Substring(0, rows[i].ToString().IndexOf("/"));
 				edit2.textBox6.KeyPress += new KeyPressEventHandler(textbox6_keypress);
 				edit2.textBox6.Leave += new EventHandler(textBox6_Leave);
 				edit2.textBox6.BackColorChanged += new EventHandler(textBox6_BackColorChanged);
@@ -794,8 +794,8 @@ namespace Folder_Creation
 						if (lastmargin > margin)
 						{
 							string str1 = last2 + "/" + folder;
-							string[] blockOfCode2 = str1.Split('/');
-							last2 = string.Join("/", blockOfCode2, 0, tier);
+							string[] segments = str1.Split('/');
+							last2 = string.Join("/", segments, 0, tier);
 							
 							frag.InnerXml = "<department name=\"" + template + "\"><folder fname=\"" + last2 + "/" + folder + "\">" + template + "_" + last2 + "/" + folder + "</folder></department>";
 							childNode = xmlDoc.DocumentElement;
@@ -983,8 +983,8 @@ namespace Folder_Creation
 						if (lastmargin2 > margin)
 						{
 							string str1 = last4 + "/" + folder;
-							string[] blockOfCode2 = str1.Split('/');
-							last4 = string.Join("/", blockOfCode2, 0, tier);
+							string[] segments = str1.Split('/');
+							last4 = string.Join("/", segments, 0, tier);
 							frag.InnerXml = "<department name=\"" + template + "\"><folder fname=\"" + last4 + "/" + folder + "\">" + template + "_" + last4 + "/" + folder + "</folder></department>";
 							childNode = xmlDoc.DocumentElement;
 							childNode.InsertAfter(frag, childNode.LastChild);
@@ -1186,8 +1186,8 @@ namespace Folder_Creation
 
 		/// <summary>
 		/// A box counts as being edited only while its back colour is the highlight (242, 240,
-		/// 228); leaving any other box does nothing. ti holds the name from before the edit,
-		/// captured in textBox6_BackColorChanged.
+		/// 228); leaving any other box does nothing. oldfoldername holds the name from before the
+		/// edit, captured in textBox6_BackColorChanged.
 		/// </summary>
 		private void textBox6_Leave(object sender, EventArgs e)
 		{
@@ -1197,7 +1197,7 @@ namespace Folder_Creation
 			// Position is the parent row's Left; parent Name holds the row's parent path. Together
 			// they identify the folder when checking for a duplicate.
 			int position = tb.Parent.Left;
-			string originalname = tb.Parent.Name;
+			string parentpath = tb.Parent.Name;
 
 			if (tb.BackColor == Color.FromArgb(242, 240, 228))
 			{
@@ -1246,9 +1246,9 @@ namespace Folder_Creation
 							}
 							if (j != -1)
 							{
-								int tmargin = Convert.ToInt32((StructureInfo[1] as ArrayList)[j]);
-								string texit = Convert.ToString((StructureInfo[2] as ArrayList)[j]);
-								if (tmargin == position && originalname == texit)
+								int entrymargin = Convert.ToInt32((StructureInfo[1] as ArrayList)[j]);
+								string entryparent = Convert.ToString((StructureInfo[2] as ArrayList)[j]);
+								if (entrymargin == position && parentpath == entryparent)
 								{
 									breakloop = true;
 								}
@@ -1260,11 +1260,11 @@ namespace Folder_Creation
 						{
 							// editNode rewrites the whole template from the panel, so the new name
 							// replaces the old one wherever the panel shows it.
-							editNode(ti, test2, category, subcategory);
+							editNode(oldfoldername, test2, category, subcategory);
 						}
 						else
 						{
-							tb.Text = ti;
+							tb.Text = oldfoldername;
 							error errorform = new error();
 							errorform.errorlabel.Text = "Foldername already exists.";
 							errorform.Show();
@@ -1274,7 +1274,7 @@ namespace Folder_Creation
 				}
 				else
 				{
-					tb.Text = ti;
+					tb.Text = oldfoldername;
 				}
 				// changeback clears the highlight and makes every box read-only; it reloads the
 				// panel only when the last save reported success.
@@ -1288,7 +1288,7 @@ namespace Folder_Creation
 			//creates a sender that is of type textbox, that does not have .Text attribute
 			RadTextBox tb = sender as RadTextBox;
 			int position = tb.Parent.Left;
-			string originalname = tb.Parent.Name;
+			string parentpath = tb.Parent.Name;
 
 			if (e.KeyChar == Convert.ToChar(13))
 			{
@@ -1319,7 +1319,7 @@ namespace Folder_Creation
 						|| tb.Text.Contains("|")
 						|| tb.Text.Contains("'"))
 					{
-						tb.Text = ti;
+						tb.Text = oldfoldername;
 						error editingerror = new error();
 						editingerror.Show();
 						editingerror.errorlabel.Text = "A STRUCTURE folder name cannot contain any of the following characters: \\ / : * ? \" ' < > |";
@@ -1342,9 +1342,9 @@ namespace Folder_Creation
 							}
 							if (j != -1)
 							{
-								int tmargin = Convert.ToInt32((StructureInfo[1] as ArrayList)[j]);
-								string texit = Convert.ToString((StructureInfo[2] as ArrayList)[j]);
-								if (tmargin == position && originalname == texit)
+								int entrymargin = Convert.ToInt32((StructureInfo[1] as ArrayList)[j]);
+								string entryparent = Convert.ToString((StructureInfo[2] as ArrayList)[j]);
+								if (entrymargin == position && parentpath == entryparent)
 								{
 									breakloop = true;
 								}
@@ -1354,11 +1354,11 @@ namespace Folder_Creation
 
 						if (breakloop == false)
 						{
-							editNode(ti, test2, category, subcategory);
+							editNode(oldfoldername, test2, category, subcategory);
 						}
 						else
 						{
-							tb.Text = ti;
+							tb.Text = oldfoldername;
 							error errorform = new error();
 							errorform.errorlabel.Text = "Foldername already exists.";
 							errorform.Show();
@@ -1368,7 +1368,7 @@ namespace Folder_Creation
 				}
 				else
 				{
-					tb.Text = ti;
+					tb.Text = oldfoldername;
 				}
 				changeback();
 			}
@@ -1377,7 +1377,7 @@ namespace Folder_Creation
 		{
 			// Captures the focused row's text at the moment its colour changes, which is taken as
 			// the name before editing.
-			ti = oldgetfolder();
+			oldfoldername = oldgetfolder();
 		}
 
 		/// <summary>
@@ -1569,7 +1569,7 @@ namespace Folder_Creation
 			int j = 0;
 			int marg = 0;
 			int t = 0;
-			string qq = "";
+			string runningpath = "";
 			int tiers = 0;
 			int i = 0;
 			using (Quick_Add_Subfolder qas = new Quick_Add_Subfolder(((RadComboBoxItem)cboChooseSubcategory.SelectedItem).Text))
@@ -1584,13 +1584,13 @@ namespace Folder_Creation
 						j = child.Margin.Left;
 
 						RadComboBoxItem item = new RadComboBoxItem();
-						// qq holds the running path. A same-indent row first drops the last
+						// runningpath holds the path so far. A same-indent row first drops the last
 						// segment.
 						if (t == j)
 						{
-							if (qq.Contains("/"))
+							if (runningpath.Contains("/"))
 							{
-								qq = qq.Remove(qq.LastIndexOf("/"));
+								runningpath = runningpath.Remove(runningpath.LastIndexOf("/"));
 							}
 						}
 						else if (t > j && t != 0)
@@ -1600,15 +1600,15 @@ namespace Folder_Creation
 							// segment fewer is popped for each tier this row sits below the first.
 							for (i = Math.Max(0, (j - 3) / 20 - 1); i < tiers; i++)
 							{
-								qq = qq.Remove(qq.LastIndexOf("/"));
+								runningpath = runningpath.Remove(runningpath.LastIndexOf("/"));
 							}
 						}
 
 						if (j == 3)
 						{
 							item.Text = ((editablecheck)child).textBox6.Text;
-							qq = ((editablecheck)child).textBox6.Text;
-							item.Value = qq;
+							runningpath = ((editablecheck)child).textBox6.Text;
+							item.Value = runningpath;
 						}
 						else if (j == 23)
 						{
@@ -1625,8 +1625,8 @@ namespace Folder_Creation
 
 						if (j != 3)
 						{
-							qq = qq + "/" + ((editablecheck)child).textBox6.Text;
-							item.Value = qq;
+							runningpath = runningpath + "/" + ((editablecheck)child).textBox6.Text;
+							item.Value = runningpath;
 						}
 						t = j;
 						qas.cboFolder.Items.Add(item);
@@ -1852,7 +1852,7 @@ namespace Folder_Creation
 		{
 			string foldername = "";
 			string foldernamemargin = "";
-			string qqqq = "";
+			string lastsegment = "";
 			string prefix = "";
 			int j = 0;
 			int tier = 0;
@@ -1906,11 +1906,11 @@ namespace Folder_Creation
 								if (hj < j || j == 0)
 								{
 									// Drops the previous sibling's segment before appending this
-									// one. Example: "P_A\P_B" with qqqq "P_B" becomes "P_A\", then
+									// one. Example: "P_A\P_B" with lastsegment "P_B" becomes "P_A\", then
 									// "P_A\P_C".
-									foldernamemargin = foldernamemargin.Remove(foldernamemargin.LastIndexOf(qqqq));
-									qqqq = prefix + ((editablecheck)child).textBox6.Text.Replace("      ", "");
-									foldernamemargin = foldernamemargin + qqqq;
+									foldernamemargin = foldernamemargin.Remove(foldernamemargin.LastIndexOf(lastsegment));
+									lastsegment = prefix + ((editablecheck)child).textBox6.Text.Replace("      ", "");
+									foldernamemargin = foldernamemargin + lastsegment;
 									System.IO.Directory.CreateDirectory(directory + "\\" + foldernamemargin + "\\");
 								}
 								else
@@ -1927,8 +1927,8 @@ namespace Folder_Creation
 								string[] bl = foldernamemargin.Split('\\');
 								int charloc = string.Join("\\", bl, 0, tier).Length + 1;
 								string path = foldernamemargin.Remove(charloc - 1);
-								qqqq = prefix + ((editablecheck)child).textBox6.Text.Replace("      ", "");
-								foldernamemargin = path + "\\" + qqqq;
+								lastsegment = prefix + ((editablecheck)child).textBox6.Text.Replace("      ", "");
+								foldernamemargin = path + "\\" + lastsegment;
 								System.IO.Directory.CreateDirectory(directory + "\\" + foldernamemargin + "\\");
 								j = 0;
 							}
@@ -1936,8 +1936,8 @@ namespace Folder_Creation
 							{
 								if (hj < j || j == 0)
 								{
-									qqqq = prefix + ((editablecheck)child).textBox6.Text.Replace("      ", "");
-									foldernamemargin = foldernamemargin + "\\" + qqqq;
+									lastsegment = prefix + ((editablecheck)child).textBox6.Text.Replace("      ", "");
+									foldernamemargin = foldernamemargin + "\\" + lastsegment;
 									System.IO.Directory.CreateDirectory(directory + "\\" + foldernamemargin + "\\");
 								}
 								else

@@ -88,25 +88,25 @@ namespace Folder_Creation
         {
             try
             {
-                string PControl = d + "\\" + f + "_restore.xml";
+                string restorefile = d + "\\" + f + "_restore.xml";
                 XmlDocument doc = new XmlDocument();
                 // Leaving the resolver null keeps the loader from fetching external DTDs or
                 // entities.
                 doc.XmlResolver = null;
                 try
                 {
-                    doc.Load(PControl);
+                    doc.Load(restorefile);
                 }
                 catch (FileNotFoundException)
                 {
                     // A missing backup is first created with an empty XmlDS root, so the live file
                     // is overwritten with an empty structure.
-                    XmlTextWriter myXmlTextWriter = new XmlTextWriter(PControl, System.Text.Encoding.UTF8);
+                    XmlTextWriter myXmlTextWriter = new XmlTextWriter(restorefile, System.Text.Encoding.UTF8);
                     myXmlTextWriter.Formatting = Formatting.Indented;
                     myXmlTextWriter.WriteProcessingInstruction("xml", "version='1.0' encoding='UTF-8'");
                     myXmlTextWriter.WriteStartElement("XmlDS");
                     myXmlTextWriter.Close();
-                    doc.Load(PControl);
+                    doc.Load(restorefile);
                 }
 
                 // Copies "<name>_restore.xml" over "<name>.xml". Any other error is reported and
@@ -125,21 +125,21 @@ namespace Folder_Creation
         {
             try
             {
-                string PControl = d + "\\" + file + "Folderstructure_restore.xml";
+                string restorefile = d + "\\" + file + "Folderstructure_restore.xml";
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
                 try
                 {
-                    doc.Load(PControl);
+                    doc.Load(restorefile);
                 }
                 catch (FileNotFoundException)
                 {
-                    XmlTextWriter myXmlTextWriter = new XmlTextWriter(PControl, System.Text.Encoding.UTF8);
+                    XmlTextWriter myXmlTextWriter = new XmlTextWriter(restorefile, System.Text.Encoding.UTF8);
                     myXmlTextWriter.Formatting = Formatting.Indented;
                     myXmlTextWriter.WriteProcessingInstruction("xml", "version='1.0' encoding='UTF-8'");
                     myXmlTextWriter.WriteStartElement("XmlDS");
                     myXmlTextWriter.Close();
-                    doc.Load(PControl);
+                    doc.Load(restorefile);
                 }
 
                 // Copies "<name>Folderstructure_restore.xml" over "<name>Folderstructure.xml".

@@ -20,7 +20,7 @@ namespace Telerik.WinControls.Docking
 	public class DocumentPane : Panel, IDockable, ISupportDockingInternal, IDraggable, IToolWindowLayoutController, ILayoutController
 	{
 		#region const
-		private const int DEFAULT_WIDHT = 100;
+		private const int DEFAULT_WIDTH = 100;
 		private const int DEFAULT_HEIGHT = 200;
 		#endregion
 
@@ -48,7 +48,7 @@ namespace Telerik.WinControls.Docking
 			// The pane starts 100 by 200 when docked and 150 by 300 when floated, until these
 			// sizes are set.
 			this.BackColor = SystemColors.ControlDark;
-			this.dockSize = new Size(DocumentPane.DEFAULT_WIDHT, DocumentPane.DEFAULT_HEIGHT);			
+			this.dockSize = new Size(DocumentPane.DEFAULT_WIDTH, DocumentPane.DEFAULT_HEIGHT);			
 			this.floatSize = new Size(150, 300);
 		}
 		#endregion		
