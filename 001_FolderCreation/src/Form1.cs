@@ -643,10 +643,10 @@ namespace Folder_Creation
                 f++;
             }
             // After a quick add, all ticks are cleared.
-            getunchecked();
+            uncheckall();
         }
 
-        private void getunchecked()
+        private void uncheckall()
         {
             foreach (Control mycontrol in flowLayoutPanel2.Controls)
             {

@@ -206,7 +206,7 @@ namespace Folder_Creation
 			return result;
 		}
 
-		private void gettemplatestructure(string text)
+		private void showtemplatestructure(string text)
 		{
 			lblTemplateStructure_Text.Text = text;
 			
@@ -381,7 +381,7 @@ namespace Folder_Creation
 				XPathExpression xexpr = xnav.Compile(@"XmlDS/department/folder");
 
 				// Sorting on the full path attribute places every parent before its children,
-				// since "A" sorts ahead of "A/B". The indentation logic in getstring and
+				// since "A" sorts ahead of "A/B". The indentation logic in addnestedrow and
 				// createSubfolders depends on that order.
 				xexpr.AddSort("@fname", XmlSortOrder.Ascending, XmlCaseOrder.None, "", XmlDataType.Text);
 
@@ -404,7 +404,7 @@ namespace Folder_Creation
 						if (xIter.Current.HasChildren)
 						{
 							// A path without "/" is a top-level folder and gets the default
-							// margin; deeper paths go through getstring, which sets the indent.
+							// margin; deeper paths go through addnestedrow, which sets the indent.
 							if (xIter.Current.InnerXml.Contains("/") == false)
 							{
 								f = f + 1;
@@ -434,7 +434,7 @@ namespace Folder_Creation
 							}
 							else
 							{
-								getstring(xIter.Current.InnerXml.Substring(div.Length + 1), 100 + f, f);
+								addnestedrow(xIter.Current.InnerXml.Substring(div.Length + 1), 100 + f, f);
 							}
 
 						}
@@ -444,10 +444,10 @@ namespace Folder_Creation
 
 				lblTemplateStructure_Text.Width = cattext.Length;
 
-				gettemplatestructure(cattext);
+				showtemplatestructure(cattext);
 				// Every folder starts checked after a load, so creating folders right after
 				// choosing a template uses the whole structure.
-				getchecked();
+				checkall();
 
 				// The first miss only arms the flag and shows nothing, because loading on start-up
 				// can select a template that has no folders yet. Later misses show the error form.
@@ -470,7 +470,7 @@ namespace Folder_Creation
 		/// Adds one indented row for a nested path. Only the last segment is shown; the parent path
 		/// is kept in the control's Name.
 		/// </summary>
-		private void getstring(string url, int index, int catnum)
+		private void addnestedrow(string url, int index, int catnum)
 		{
 			string origurl = url;
 			string test = "";
@@ -545,7 +545,7 @@ namespace Folder_Creation
 			}
 		}
 
-		private void getunchecked()
+		private void uncheckall()
 		{
 			foreach (Control child in flowLayoutPanel2.Controls)
 			{
@@ -553,7 +553,7 @@ namespace Folder_Creation
 			}
 		}
 
-		private void getchecked()
+		private void checkall()
 		{
 			foreach (Control child in flowLayoutPanel2.Controls)
 			{
@@ -1148,7 +1148,7 @@ namespace Folder_Creation
 		/// The title shows the main directory followed by each non-empty sub-directory box in panel
 		/// order, separated by backslashes.
 		/// </summary>
-		private void gettitlebar()
+		private void updatetitlebar()
 		{
 			string title = "";
 
@@ -1179,7 +1179,7 @@ namespace Folder_Creation
 			{
 				if (e.KeyChar == Convert.ToChar(13))
 				{
-					gettitlebar();
+					updatetitlebar();
 				}
 			}
 		}
@@ -1979,7 +1979,7 @@ namespace Folder_Creation
 			{
 				flowLayoutPanel1.Controls.RemoveAt(flowLayoutPanel1.Controls.Count - 1 - i);
 			}
-			gettitlebar();
+			updatetitlebar();
 		}
 
 		public void btnOpenMainDirectory_Click(object sender, EventArgs e)
@@ -2115,9 +2115,9 @@ namespace Folder_Creation
 									// rewriting the template file from the rows still unchecked.
 									if (str1.Contains("quickadd"))
 									{
-										// checkifsubfolders removes every checked row, not only
+										// removecheckedrows removes every checked row, not only
 										// the one named here.
-										checkifsubfolders(((editablecheck)child).checkBox1.Name, ((editablecheck)child).Margin.Left, (ind - i));
+										removecheckedrows(((editablecheck)child).checkBox1.Name, ((editablecheck)child).Margin.Left, (ind - i));
 									}
 									else
 									{
@@ -2192,7 +2192,7 @@ namespace Folder_Creation
 			}
 		}
 
-		private void checkifsubfolders(string main, int marleft, int i)
+		private void removecheckedrows(string main, int marleft, int i)
 		{
 			foreach (Control child in flowLayoutPanel2.Controls)
 			{
