@@ -703,9 +703,9 @@ namespace Folder_Creation
 			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
-			string query = PresetDirectory + cat + "Folderstructure.xml";
+			string filepath = PresetDirectory + cat + "Folderstructure.xml";
 
-			XmlTextReader xmlTextReader = new XmlTextReader(query);
+			XmlTextReader xmlTextReader = new XmlTextReader(filepath);
 			XmlDocument xmlDoc = new XmlDocument();
 			xmlDoc.Load(xmlTextReader);
 			xmlTextReader.Close();
@@ -748,7 +748,7 @@ namespace Folder_Creation
 					childNode.InsertAfter(frag, childNode.LastChild);
 					// The file is saved after every insertion, so a failure partway through leaves
 					// the rows already written on disk.
-					xmlDoc.Save(query);
+					xmlDoc.Save(filepath);
 
 					// The node just added is read back so last2 is taken from the stored text
 					// rather than from the arguments.
@@ -800,7 +800,7 @@ namespace Folder_Creation
 							frag.InnerXml = "<department name=\"" + template + "\"><folder fname=\"" + last2 + "/" + folder + "\">" + template + "_" + last2 + "/" + folder + "</folder></department>";
 							childNode = xmlDoc.DocumentElement;
 							childNode.InsertAfter(frag, childNode.LastChild);
-							xmlDoc.Save(query);
+							xmlDoc.Save(filepath);
 
 							thisnode = root.SelectSingleNode("/XmlDS/department[folder='" + template + "_" + last2 + "/" + folder + "']");
 
@@ -814,7 +814,7 @@ namespace Folder_Creation
 							frag.InnerXml = "<department name=\"" + template + "\"><folder fname=\"" + last2 + "/" + folder + "\">" + template + "_" + last2 + "/" + folder + "</folder></department>";
 							childNode = xmlDoc.DocumentElement;
 							childNode.InsertAfter(frag, childNode.LastChild);
-							xmlDoc.Save(query);
+							xmlDoc.Save(filepath);
 
 							thisnode = root.SelectSingleNode("/XmlDS/department[folder='" + template + "_" + last2 + "/" + folder + "']");
 
@@ -835,7 +835,7 @@ namespace Folder_Creation
 						frag.InnerXml = "<department name=\"" + template + "\"><folder fname=\"" + last2 + "/" + folder + "\">" + template + "_" + last2 + "/" + folder + "</folder></department>";
 						childNode = xmlDoc.DocumentElement;
 						childNode.InsertAfter(frag, childNode.LastChild);
-						xmlDoc.Save(query);
+						xmlDoc.Save(filepath);
 
 						thisnode = root.SelectSingleNode("/XmlDS/department[folder='" + template + "_" + last2 + "/" + folder + "']");
 
@@ -859,8 +859,8 @@ namespace Folder_Creation
 			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
-			string Folder = PresetDirectory + cat + fn;
-			XmlTextReader xmlTextReader = new XmlTextReader(Folder);
+			string filepath = PresetDirectory + cat + fn;
+			XmlTextReader xmlTextReader = new XmlTextReader(filepath);
 			XmlDocument xmlDoc = new XmlDocument();
 			xmlDoc.Load(xmlTextReader);
 			xmlTextReader.Close();
@@ -886,7 +886,7 @@ namespace Folder_Creation
 					i++;
 				}
 			}
-			xmlDoc.Save(Folder);
+			xmlDoc.Save(filepath);
 		}
 
 		private int getcount()
@@ -906,8 +906,8 @@ namespace Folder_Creation
 			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
-			string query = PresetDirectory + cat + "Folderstructure_restore.xml";
-			XmlTextReader xmlTextReader = new XmlTextReader(query);
+			string filepath = PresetDirectory + cat + "Folderstructure_restore.xml";
+			XmlTextReader xmlTextReader = new XmlTextReader(filepath);
 			XmlDocument xmlDoc = new XmlDocument();
 			xmlDoc.Load(xmlTextReader);
 			xmlTextReader.Close();
@@ -944,7 +944,7 @@ namespace Folder_Creation
 					frag.InnerXml = "<department name=\"" + template + "\"><folder fname=\"" + folder + "\">" + template + "_" + folder + "</folder></department>";
 					childNode = xmlDoc.DocumentElement;
 					childNode.InsertAfter(frag, childNode.LastChild);
-					xmlDoc.Save(query);
+					xmlDoc.Save(filepath);
 
 					thisnode = root.SelectSingleNode("/XmlDS/department[folder='" + template + "_" + folder + "']");
 
@@ -988,7 +988,7 @@ namespace Folder_Creation
 							frag.InnerXml = "<department name=\"" + template + "\"><folder fname=\"" + last4 + "/" + folder + "\">" + template + "_" + last4 + "/" + folder + "</folder></department>";
 							childNode = xmlDoc.DocumentElement;
 							childNode.InsertAfter(frag, childNode.LastChild);
-							xmlDoc.Save(query);
+							xmlDoc.Save(filepath);
 							thisnode = root.SelectSingleNode("/XmlDS/department[folder='" + template + "_" + last4 + "/" + folder + "']");
 
 							string str12 = "<folder fname=\"" + last4 + "/" + folder + " >";
@@ -1001,7 +1001,7 @@ namespace Folder_Creation
 							frag.InnerXml = "<department name=\"" + template + "\"><folder fname=\"" + last4 + "/" + folder + "\">" + template + "_" + last4 + "/" + folder + "</folder></department>";
 							childNode = xmlDoc.DocumentElement;
 							childNode.InsertAfter(frag, childNode.LastChild);
-							xmlDoc.Save(query);
+							xmlDoc.Save(filepath);
 
 							thisnode = root.SelectSingleNode("/XmlDS/department[folder='" + template + "_" + last4 + "/" + folder + "']");
 
@@ -1021,7 +1021,7 @@ namespace Folder_Creation
 						frag.InnerXml = "<department name=\"" + template + "\"><folder fname=\"" + last4 + "/" + folder + "\">" + template + "_" + last4 + "/" + folder + "</folder></department>";
 						childNode = xmlDoc.DocumentElement;
 						childNode.InsertAfter(frag, childNode.LastChild);
-						xmlDoc.Save(query);
+						xmlDoc.Save(filepath);
 
 						thisnode = root.SelectSingleNode("/XmlDS/department[folder='" + template + "_" + last4 + "/" + folder + "']");
 
@@ -1050,23 +1050,23 @@ namespace Folder_Creation
 				string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 				string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
-				string query = PresetDirectory + ca + "_restore.xml";
+				string filepath = PresetDirectory + ca + "_restore.xml";
 				XmlDocument xmlDoc = new XmlDocument();
 				
 				try
 				{
-					xmlDoc.Load(query);
+					xmlDoc.Load(filepath);
 				}
 				catch (System.IO.FileNotFoundException)
 				{
-					XmlTextWriter writer = new XmlTextWriter(query, System.Text.Encoding.UTF8);
+					XmlTextWriter writer = new XmlTextWriter(filepath, System.Text.Encoding.UTF8);
 					writer.Formatting = Formatting.Indented;
 					writer.WriteProcessingInstruction("xml", "version='1.0' encoding='UTF-8'");
 					writer.WriteStartElement("XmlDS");
 					writer.Close();
 					// The writer leaves XmlDS unclosed; closing it ends the open element, so the
 					// reload sees a well-formed empty root.
-					xmlDoc.Load(query);
+					xmlDoc.Load(filepath);
 				}
 
 				XmlNodeList xnList = xmlDoc.GetElementsByTagName("departmentname");
@@ -1099,7 +1099,7 @@ namespace Folder_Creation
 
 					newElem.AppendChild(text1);
 
-					xmlDoc.Save(query);
+					xmlDoc.Save(filepath);
 				}
 			}
 			catch (Exception)
@@ -1117,8 +1117,8 @@ namespace Folder_Creation
 			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
-			string Folder = PresetDirectory + temp + "Folderstructure.xml";
-			XmlTextReader xmlTextReader = new XmlTextReader(Folder);
+			string filepath = PresetDirectory + temp + "Folderstructure.xml";
+			XmlTextReader xmlTextReader = new XmlTextReader(filepath);
 			XmlDocument xmlDoc = new XmlDocument();
 			xmlDoc.Load(xmlTextReader);
 			xmlTextReader.Close();
@@ -1141,7 +1141,7 @@ namespace Folder_Creation
 					i++;
 				}
 			}
-			xmlDoc.Save(Folder);
+			xmlDoc.Save(filepath);
 		}
 
 		/// <summary>
@@ -1432,9 +1432,9 @@ namespace Folder_Creation
 			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
-			string Folder = PresetDirectory + category + "Folderstructure.xml";
+			string filepath = PresetDirectory + category + "Folderstructure.xml";
 
-			XmlTextReader xmlTextReader = new XmlTextReader(Folder);
+			XmlTextReader xmlTextReader = new XmlTextReader(filepath);
 			XmlDocument xmlDoc = new XmlDocument();
 			xmlDoc.Load(xmlTextReader);
 			xmlTextReader.Close();
@@ -1457,7 +1457,7 @@ namespace Folder_Creation
 					i++;
 				}
 			}
-			xmlDoc.Save(Folder);
+			xmlDoc.Save(filepath);
 
 			foreach (Control child in flowLayoutPanel2.Controls)
 			{
@@ -1851,7 +1851,7 @@ namespace Folder_Creation
 		public void createSubfolders(string directory)
 		{
 			string foldername = "";
-			string foldernamemargin = "";
+			string folderpath = "";
 			string lastsegment = "";
 			string prefix = "";
 			int j = 0;
@@ -1887,7 +1887,7 @@ namespace Folder_Creation
 							// Six consecutive spaces are stripped from names before use.
 							foldername = ((editablecheck)child).textBox6.Text.Replace("      ", "");
 							System.IO.Directory.CreateDirectory(directory + "\\" + prefix + foldername + "\\");
-							foldernamemargin = prefix + foldername;
+							folderpath = prefix + foldername;
 							newj = hj;
 							j = 0;
 						}
@@ -1908,10 +1908,10 @@ namespace Folder_Creation
 									// Drops the previous sibling's segment before appending this
 									// one. Example: "P_A\P_B" with lastsegment "P_B" becomes "P_A\", then
 									// "P_A\P_C".
-									foldernamemargin = foldernamemargin.Remove(foldernamemargin.LastIndexOf(lastsegment));
+									folderpath = folderpath.Remove(folderpath.LastIndexOf(lastsegment));
 									lastsegment = prefix + ((editablecheck)child).textBox6.Text.Replace("      ", "");
-									foldernamemargin = foldernamemargin + lastsegment;
-									System.IO.Directory.CreateDirectory(directory + "\\" + foldernamemargin + "\\");
+									folderpath = folderpath + lastsegment;
+									System.IO.Directory.CreateDirectory(directory + "\\" + folderpath + "\\");
 								}
 								else
 								{
@@ -1924,12 +1924,12 @@ namespace Folder_Creation
 								// Moving back up: the path is cut just before segment number tier.
 								// Example: "A\B\C" at tier 1 splits to [A,B,C]; cutting before "B"
 								// leaves "A", and the row is created at "A\<name>".
-								string[] bl = foldernamemargin.Split('\\');
+								string[] bl = folderpath.Split('\\');
 								int charloc = string.Join("\\", bl, 0, tier).Length + 1;
-								string path = foldernamemargin.Remove(charloc - 1);
+								string path = folderpath.Remove(charloc - 1);
 								lastsegment = prefix + ((editablecheck)child).textBox6.Text.Replace("      ", "");
-								foldernamemargin = path + "\\" + lastsegment;
-								System.IO.Directory.CreateDirectory(directory + "\\" + foldernamemargin + "\\");
+								folderpath = path + "\\" + lastsegment;
+								System.IO.Directory.CreateDirectory(directory + "\\" + folderpath + "\\");
 								j = 0;
 							}
 							else
@@ -1937,8 +1937,8 @@ namespace Folder_Creation
 								if (hj < j || j == 0)
 								{
 									lastsegment = prefix + ((editablecheck)child).textBox6.Text.Replace("      ", "");
-									foldernamemargin = foldernamemargin + "\\" + lastsegment;
-									System.IO.Directory.CreateDirectory(directory + "\\" + foldernamemargin + "\\");
+									folderpath = folderpath + "\\" + lastsegment;
+									System.IO.Directory.CreateDirectory(directory + "\\" + folderpath + "\\");
 								}
 								else
 								{
@@ -2215,9 +2215,9 @@ namespace Folder_Creation
 			string FolderDirectoryPath = Application.ExecutablePath.Substring(0, Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 			string PresetDirectory = FolderDirectoryPath + @"\preset\";
 
-			string Folder = PresetDirectory + cat + "Folderstructure.xml";
+			string filepath = PresetDirectory + cat + "Folderstructure.xml";
 
-			XmlTextReader xmlTextReader = new XmlTextReader(Folder);
+			XmlTextReader xmlTextReader = new XmlTextReader(filepath);
 			XmlDocument xmlDoc = new XmlDocument();
 			xmlDoc.Load(xmlTextReader);
 			xmlTextReader.Close();
@@ -2241,7 +2241,7 @@ namespace Folder_Creation
 				}
 			}
 			int f = 0;
-			xmlDoc.Save(Folder);
+			xmlDoc.Save(filepath);
 
 			// Rows are saved in panel order so savetotemplate can rebuild the parent paths.
 			foreach (Control child in flowLayoutPanel2.Controls)
