@@ -629,7 +629,7 @@ namespace Folder_Creation
 			// 
 			this.btnQuickAdd.Location = new System.Drawing.Point(8, 3);
 			this.btnQuickAdd.Name = "btnQuickAdd";
-			this.btnQuickAdd.Size = new System.Drawing.Size(130, 22);
+			this.btnQuickAdd.Size = new System.Drawing.Size(130, 23);
 			this.btnQuickAdd.TabIndex = 16;
 			this.btnQuickAdd.Text = "Quick Add Folder";
 			this.btnQuickAdd.Click += new System.EventHandler(this.btnQuickAdd_Click);
@@ -638,7 +638,7 @@ namespace Folder_Creation
 			// 
 			this.btnQuickAddSub.Location = new System.Drawing.Point(140, 3);
 			this.btnQuickAddSub.Name = "btnQuickAddSub";
-			this.btnQuickAddSub.Size = new System.Drawing.Size(130, 22);
+			this.btnQuickAddSub.Size = new System.Drawing.Size(130, 23);
 			this.btnQuickAddSub.TabIndex = 15;
 			this.btnQuickAddSub.Text = "Quick Add Subfolder";
 			this.btnQuickAddSub.Click += new System.EventHandler(this.btnQuickAddSub_Click);
@@ -647,7 +647,7 @@ namespace Folder_Creation
 			// 
 			this.btnSelectAll.Location = new System.Drawing.Point(512, 3);
 			this.btnSelectAll.Name = "btnSelectAll";
-			this.btnSelectAll.Size = new System.Drawing.Size(88, 21);
+			this.btnSelectAll.Size = new System.Drawing.Size(88, 23);
 			this.btnSelectAll.TabIndex = 14;
 			this.btnSelectAll.Text = "Select All";
 			this.btnSelectAll.Click += new System.EventHandler(this.btnSelectAll_Click);
@@ -656,7 +656,7 @@ namespace Folder_Creation
 			// 
 			this.btnDeleteSelected.Location = new System.Drawing.Point(646, 3);
 			this.btnDeleteSelected.Name = "btnDeleteSelected";
-			this.btnDeleteSelected.Size = new System.Drawing.Size(130, 21);
+			this.btnDeleteSelected.Size = new System.Drawing.Size(130, 23);
 			this.btnDeleteSelected.TabIndex = 13;
 			this.btnDeleteSelected.Text = "Delete Selected Folders";
 			this.btnDeleteSelected.Click += new System.EventHandler(this.btnDeleteSelected_Click);
@@ -665,7 +665,7 @@ namespace Folder_Creation
 			// 
 			this.btnDeselectAll.Location = new System.Drawing.Point(300, 3);
 			this.btnDeselectAll.Name = "btnDeselectAll";
-			this.btnDeselectAll.Size = new System.Drawing.Size(208, 22);
+			this.btnDeselectAll.Size = new System.Drawing.Size(208, 23);
 			this.btnDeselectAll.TabIndex = 12;
 			this.btnDeselectAll.Text = "Deselect All";
 			this.btnDeselectAll.Click += new System.EventHandler(this.btnDeselectAll_Click);

@@ -442,7 +442,7 @@ namespace Folder_Creation
 				}
 				string cattext = ((RadComboBoxItem)cboChooseCategory.SelectedItem).Text + " - " + ((RadComboBoxItem)cboChooseSubcategory.SelectedItem).Text;
 
-				lblTemplateStructure_Text.Width = cattext.Length;
+				lblTemplateStructure_Text.Width = TextRenderer.MeasureText(cattext, lblTemplateStructure_Text.Font).Width;
 
 				showtemplatestructure(cattext);
 				// Every folder starts checked after a load, so creating folders right after

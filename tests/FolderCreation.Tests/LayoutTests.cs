@@ -44,6 +44,25 @@ namespace FolderCreation.Tests
             Assert.False(Field<Button>(main, "btnAddSubDirectory").Bounds.IntersectsWith(main.flowLayoutPanel1.Bounds));
         }
 
+        /// <summary>Mono draws no caption in a button too low for a line of its font, and a label cuts off what is wider than it.</summary>
+        [Fact]
+        public void MainWindow_ShowsEveryButtonCaptionAndTheWholeTemplateTitle()
+        {
+            Category("Office", new[] { "Zed" }, "A");
+            Form2 main = Start();
+            foreach (Button button in All<Button>(main).Where(b => b.Visible && b.Text != ""))
+            {
+                using (Bitmap shown = new Bitmap(button.Width, button.Height))
+                {
+                    button.DrawToBitmap(shown, new Rectangle(Point.Empty, button.Size));
+                    Assert.True(Enumerable.Range(4, button.Width - 8).Any(x => Enumerable.Range(4, button.Height - 8).Any(y => shown.GetPixel(x, y).GetBrightness() < 0.3f)), button.Text);
+                }
+            }
+            Label title = Field<Label>(main, "lblTemplateStructure_Text");
+            Assert.Equal("Office - Zed", title.Text);
+            Assert.True(title.Width >= title.PreferredWidth, title.Width + " < " + title.PreferredWidth);
+        }
+
         [Fact]
         public void Dialogs_ShowTheirButtonsWhole()
         {
